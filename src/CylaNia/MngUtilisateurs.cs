@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+using System.Windows.Forms;
+
+namespace CylaNia
+{
+    class MngUtilisateurs
+    {
+    }
+}

@@ -1,0 +1,47 @@
+namespace Database.MockService.CA_RechercheInscriptions {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
+    public partial class DroitInscriptionType {
+        
+        private IndicateurType indicateurDroitInscriptionField;
+        
+        private string montantField;
+        
+        private ExempteDroitInscriptionType exempteField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public IndicateurType indicateurDroitInscription {
+            get {
+                return this.indicateurDroitInscriptionField;
+            }
+            set {
+                this.indicateurDroitInscriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string montant {
+            get {
+                return this.montantField;
+            }
+            set {
+                this.montantField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ExempteDroitInscriptionType exempte {
+            get {
+                return this.exempteField;
+            }
+            set {
+                this.exempteField = value;
+            }
+        }
+    }
+}
