@@ -6,7 +6,6 @@ using System.Windows.Forms;
 //WS
 using System.Data.OleDb;
 using System.Text.RegularExpressions;
-using CylaNia.S2193_cfwb_testWS;
 
 namespace CylaNia
 {

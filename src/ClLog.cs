@@ -61,7 +61,7 @@ namespace CylaNia
         }
 
 
-        public static void AjouterLigneAuLogSIEL(string strID_in, string strTraitement_in, string strDetail_in)
+        public static void AjouterLigneAuLogSIEL(string RequestId, string strLigneTypeLog, string strDetailLigneAAjouter = "")
         {
             // On ajoute une ligne dans le fichier de log de la journée ; s'il n'existe pas, on le crée
             string strFichier = DateTime.Now.ToString("yyyy-MM-dd") + ".log";
@@ -69,8 +69,8 @@ namespace CylaNia
 
             try
             {
-                File.AppendAllText(strNomCompletFichier, strID_in + "\t-\t" + DateTime.Now.ToString("yyyy-MM-dd HH:mm ssfff") + "\t-\t" +
-                    ClUtilisateur.AttNom + "\t-\t" + strTraitement_in + "\t-\t" + strDetail_in + Environment.NewLine);
+                File.AppendAllText(strNomCompletFichier, RequestId + "\t-\t" + DateTime.Now.ToString("yyyy-MM-dd HH:mm ssfff") + "\t-\t" +
+                    ClUtilisateur.AttNom + "\t-\t" + strLigneTypeLog + "\t-\t" + strDetailLigneAAjouter + Environment.NewLine);
             }
             catch (Exception ex)
             {

@@ -1,4 +1,4 @@
-namespace CylaNia.SEPSEnregistrerEtudiantV1Service {
+namespace CylaNia {
     using System.Xml.Serialization;
 
 
@@ -217,5 +217,69 @@ namespace CylaNia.SEPSEnregistrerEtudiantV1Service {
             inValue.enregistrerEtudiant = enregistrerEtudiant;
             return ((SEPSEnregistrerEtudiantV1PortType)(this)).enregistrerEtudiantAsync(inValue);
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.etnic.be/seps/enregistrerEtudiant/messages/v1")]
+    public enum ModeEnregistrement {
+        
+        /// <remarks/>
+        NISS,
+        
+        /// <remarks/>
+        DETAILS,
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class modifierEtudiantRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/enregistrerEtudiant/messages/v1", Order=0)]
+        public ModifierEtudiantRequeteType modifierEtudiant;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class modifierEtudiantResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/enregistrerEtudiant/messages/v1", Order=0)]
+        public ModifierEtudiantReponseType modifierEtudiantReponse;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class enregistrerEtudiantRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/enregistrerEtudiant/messages/v1", Order=0)]
+        public EnregistrerEtudiantRequeteType enregistrerEtudiant;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class enregistrerEtudiantResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/enregistrerEtudiant/messages/v1", Order=0)]
+        public EnregistrerEtudiantReponseType enregistrerEtudiantReponse;
     }
 }

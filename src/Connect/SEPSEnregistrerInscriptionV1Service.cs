@@ -1,4 +1,4 @@
-namespace CylaNia.SEPSEnregistrerInscriptionV1Service {
+namespace CylaNia {
     using System.Xml.Serialization;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
@@ -311,5 +311,57 @@ namespace CylaNia.SEPSEnregistrerInscriptionV1Service {
             inValue.enregistrerInscription = enregistrerInscription;
             return ((SEPSEnregistrerInscriptionV1PortType)(this)).enregistrerInscriptionAsync(inValue);
         }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class modifierInscriptionRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/enregistrerInscription/messages/v1", Order=0)]
+        public ModifierInscriptionRequeteType modifierInscription;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class modifierInscriptionResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/enregistrerInscription/messages/v1", Order=0)]
+        public ModifierInscriptionReponseType modifierInscriptionReponse;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class enregistrerInscriptionRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/enregistrerInscription/messages/v1", Order=0)]
+        public EnregistrerInscriptionRequeteType enregistrerInscription;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class enregistrerInscriptionResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/enregistrerInscription/messages/v1", Order=0)]
+        public EnregistrerInscriptionReponseType enregistrerInscriptionReponse;
     }
 }

@@ -1,4 +1,4 @@
-namespace CylaNia.SEPSNotificationsV1Service {
+namespace CylaNia {
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
@@ -31,5 +31,46 @@ namespace CylaNia.SEPSNotificationsV1Service {
                 this.dateDebutField = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws.etnic.be/seps/notifications/services/v1", ConfigurationName="SEPSNotificationsV1PortType")]
+    public interface SEPSNotificationsV1PortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://ws.etnic.be/seps/notifications/services/v1/SEPSNotificationsV1/lireNotifi" +
+            "cations", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="lireNotificationsResponse")]
+        lireNotificationsResponse lireNotifications(lireNotificationsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://ws.etnic.be/seps/notifications/services/v1/SEPSNotificationsV1/lireNotifi" +
+            "cations", ReplyAction="*")]
+        System.Threading.Tasks.Task<lireNotificationsResponse> lireNotificationsAsync(lireNotificationsRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class lireNotificationsRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/notifications/messages/v1", Order=0)]
+        public LireNotificationsRequeteType lireNotifications;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class lireNotificationsResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/notifications/messages/v1", Order=0)]
+        public LireNotificationsReponseType lireNotificationsReponse;
     }
 }

@@ -1,4 +1,4 @@
-namespace CylaNia.SEPSRechercheInscriptionsV1Service {
+namespace CylaNia {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
@@ -91,5 +91,20 @@ namespace CylaNia.SEPSRechercheInscriptionsV1Service {
                 this.noOrganisationField = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws.etnic.be/seps/rechercheInscriptions/services/v1", ConfigurationName="SEPSRechercheInscriptionsV1PortType")]
+    public interface SEPSRechercheInscriptionsV1PortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://ws.etnic.be/seps/rechercheInscriptions/services/v1/SEPSRechercheInscripti" +
+            "onsV1/rechercherInscriptions", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="rechercherInscriptionsResponse")]
+        rechercherInscriptionsResponse rechercherInscriptions(rechercherInscriptionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://ws.etnic.be/seps/rechercheInscriptions/services/v1/SEPSRechercheInscripti" +
+            "onsV1/rechercherInscriptions", ReplyAction="*")]
+        System.Threading.Tasks.Task<rechercherInscriptionsResponse> rechercherInscriptionsAsync(rechercherInscriptionsRequest request);
     }
 }

@@ -381,3 +381,16 @@ public partial class EtudiantDetailsType
         }
     }
 }
+
+[GeneratedCode("svcutil", "4.6.1055.0")]
+[System.SerializableAttribute()]
+[XmlType(Namespace = "http://enseignement.cfwb.be/types/seps/etudiantDetails/v1")]
+public enum SexeType
+{
+
+    M,
+
+    F,
+
+    X,
+}

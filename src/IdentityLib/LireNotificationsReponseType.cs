@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
+using CylaNia;
 
 [System.Diagnostics.DebuggerStepThrough]
 [GeneratedCode("svcutil", "4.6.1055.0")]

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading.Tasks;
+using CylaNia;
 
 [System.Diagnostics.DebuggerStepThrough]
 [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]

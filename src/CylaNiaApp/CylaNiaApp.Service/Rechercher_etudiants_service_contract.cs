@@ -1,4 +1,4 @@
-namespace Database.MockService.CA_RechercheEtudiants {
+namespace CylaNia {
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
@@ -38,5 +38,106 @@ namespace Database.MockService.CA_RechercheEtudiants {
                 this.itemsElementNameField = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.etnic.be/seps/rechercheEtudiants/messages/v1", IncludeInSchema=false)]
+    public enum ItemsChoiceType {
+        
+        /// <remarks/>
+        dateNaissance,
+        
+        /// <remarks/>
+        forceRnFlag,
+        
+        /// <remarks/>
+        niss,
+        
+        /// <remarks/>
+        nom,
+        
+        /// <remarks/>
+        prenom,
+        
+        /// <remarks/>
+        sexe,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws.etnic.be/seps/rechercheEtudiants/services/v1", ConfigurationName="SEPSRechercheEtudiantsV1PortType")]
+    public interface SEPSRechercheEtudiantsV1PortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://ws.etnic.be/seps/rechercheEtudiants/services/v1/SEPSRechercheEtudiantsV1/" +
+            "lireEtudiant", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="lireEtudiantResponse")]
+        lireEtudiantResponse lireEtudiant(lireEtudiantRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://ws.etnic.be/seps/rechercheEtudiants/services/v1/SEPSRechercheEtudiantsV1/" +
+            "lireEtudiant", ReplyAction="*")]
+        System.Threading.Tasks.Task<lireEtudiantResponse> lireEtudiantAsync(lireEtudiantRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://ws.etnic.be/seps/rechercheEtudiants/services/v1/SEPSRechercheEtudiantsV1/" +
+            "rechercherEtudiants", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Document, SupportFaults=true)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="rechercherEtudiantsResponse")]
+        rechercherEtudiantsResponse rechercherEtudiants(rechercherEtudiantsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://ws.etnic.be/seps/rechercheEtudiants/services/v1/SEPSRechercheEtudiantsV1/" +
+            "rechercherEtudiants", ReplyAction="*")]
+        System.Threading.Tasks.Task<rechercherEtudiantsResponse> rechercherEtudiantsAsync(rechercherEtudiantsRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class lireEtudiantRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/rechercheEtudiants/messages/v1", Order=0)]
+        public LireEtudiantRequeteType lireEtudiant;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class lireEtudiantResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/rechercheEtudiants/messages/v1", Order=0)]
+        public LireEtudiantReponseType lireEtudiantReponse;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class rechercherEtudiantsRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/rechercheEtudiants/messages/v1", Order=0)]
+        public RechercherEtudiantsRequeteType rechercherEtudiants;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class rechercherEtudiantsResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etnic.be/types/technical/requestId/v1")]
+        public string requestId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.etnic.be/seps/rechercheEtudiants/messages/v1", Order=0)]
+        public RechercherEtudiantsReponseType rechercherEtudiantsReponse;
     }
 }

@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace Database.MockService.CA_RechercheEtudiants {
+namespace CylaNia {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SEPSNotificationsV1PortTypeClient : System.ServiceModel.ClientBase<SEPSNotificationsV1PortType>, SEPSNotificationsV1PortType {

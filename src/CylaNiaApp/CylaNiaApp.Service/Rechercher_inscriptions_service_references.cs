@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace Database.MockService.CA_RechercheInscriptions {
+namespace CylaNia {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -23,8 +23,8 @@ namespace CylaNia
                 MngLibelles.dicoAnneeDispo.Add(key: "2023-2024", value: "/ec232024.mdb");
                 MngLibelles.dicoAnneeDispo.Add(key: "2024-2025", value: "/ec242025.mdb");
 
-                clFichier clFichier = new clFichier(strRepertoirePathAvecSlash: Environment.CurrentDirectory
-                                       , strNomFichierAvecExtension: "CylaNia.ini");
+                clFichier clFichier = new clFichier(inNPathFichier: Environment.CurrentDirectory
+                                       , inNomFichier: "CylaNia.ini");
 
                 ClDB.AttPathEtNomDB = Settings.Default.DBDeveloppement;
 
@@ -58,8 +58,8 @@ namespace CylaNia
                 if (blnErreurChargementCertif)
                 {
                     string strMessage2 = "Mq certificat";
-                    ClMessage.AfficherMessageOKInformatif(strMsg: strMessage2
-                                                         , blnSignalerMessage: false);
+                    ClMessage.AfficherMessageOKInformatif(strMsg_in: strMessage2
+                                                         , inAMettreDansLog: false);
                 }
 
                 ClUtilisateur.Charger(Settings.Default.UserDeveloppement);

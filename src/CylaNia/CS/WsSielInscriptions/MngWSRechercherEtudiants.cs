@@ -10,7 +10,6 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Security;
 using System.Threading;
-using static CylaNia.MngCommun;
 
 namespace CylaNia
 {
@@ -158,7 +157,7 @@ namespace CylaNia
                 // -----------------------
                 strRequestId = null;
 
-                lcRechercherEtudiantsReponseType = attClientSEPSRechercherEtudiants.rechercherEtudiants(requestId: ref strRequestId, request: lcRechercherEtudiantsRequeteType);
+                lcRechercherEtudiantsReponseType = attClientSEPSRechercherEtudiants.rechercherEtudiants(requestId: ref strRequestId, rechercherEtudiants1: lcRechercherEtudiantsRequeteType);
                 AttReponseRechercherEtudiants = lcRechercherEtudiantsReponseType;
                 AttRequestId = strRequestId;
 
@@ -188,7 +187,7 @@ namespace CylaNia
                         {
                             intNoMessage++;
                             strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
-                            ClDebug.AfficherErreurSIEL(Request_Id: strRequestId, strLigneTypeDebug: "EnvoyerEtudiantALaCF_LOG WS 200", strMsgTitre: strMsgAAfficher, msgErreur: message);
+                            ClDebug.AfficherErreurSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "EnvoyerEtudiantALaCF_LOG WS 200", strMsg_in: strMsgAAfficher, msgError_in: message);
                             strMsgAAfficher = strMsgAAfficher + "  - " + message.description + " / " + message.zone + " / " + message.code;
                             lstMessages_out.Add(message);
                         }
@@ -206,7 +205,7 @@ namespace CylaNia
                             intNoMessage++;
                             strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
                             // Affichage uniquement si la DEBUG est activée
-                            ClDebug.AfficherMessaggeSIEL(Request_Id: strRequestId, strLigneTypeDebug: "RechercherEtudiants WS 219", strMsgTitre: strMsgAAfficher, msg: message);
+                            ClDebug.AfficherMessaggeSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "RechercherEtudiants WS 219", strMsg_in: strMsgAAfficher, msgInfo_in: message);
                             lstMessages_out.Add(message);
                         }
                     }
@@ -233,7 +232,7 @@ namespace CylaNia
 
                         strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
                         // Affichage uniquement si la DEBUG est activée
-                        ClDebug.AfficherMessaggeSIEL(Request_Id: strRequestId, strLigneTypeDebug: "RechercherEtudiants WS 253", strMsgTitre: strMsgAAfficher, msg: message);
+                        ClDebug.AfficherMessaggeSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "RechercherEtudiants WS 253", strMsg_in: strMsgAAfficher, msgInfo_in: message);
                         lstMessages_out.Add(message);
                     }
 
@@ -262,7 +261,7 @@ namespace CylaNia
             }
             catch (Exception ex)
             {
-                ClDebug.GererErreur(ex, strRequestId, "RechercherEtudiants_LOG WS 285", "( no/nm : " + strNissARechercher_in + " " + strNomARechercher_in + ")", boolAfficherMessageException: false);
+                ClDebug.GererErreur(ex, strRequestId, "RechercherEtudiants_LOG WS 285", "( no/nm : " + strNissARechercher_in + " " + strNomARechercher_in + ")", blnAfficherMsg_in: false);
 
                 RechercherEtudiantsReponseType lcRechercherEtudiantsReponseType2 = new RechercherEtudiantsReponseType
                 {
@@ -325,7 +324,7 @@ namespace CylaNia
                 // -----------------------
                 strRequestId = null;
 
-                lcLireEtudiantReponseType = attClientSEPSRechercherEtudiants.lireEtudiant(requestId: ref strRequestId, request: lcLireEtudiantRequeteType);
+                lcLireEtudiantReponseType = attClientSEPSRechercherEtudiants.lireEtudiant(requestId: ref strRequestId, lireEtudiant1: lcLireEtudiantRequeteType);
                 // Log grand public
                 ClLog.AjouterLigneAuLogSIEL(RequestId: strRequestId, strLigneTypeLog: "LireEtudiant_BEGIN");
 
@@ -354,7 +353,7 @@ namespace CylaNia
                         {
                             intNoMessage++;
                             strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
-                            ClDebug.AfficherErreurSIEL(Request_Id: strRequestId, strLigneTypeDebug: "LireEtudiant_LOG WS 409", strMsgTitre: strMsgAAfficher, msgErreur: message);
+                            ClDebug.AfficherErreurSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "LireEtudiant_LOG WS 409", strMsg_in: strMsgAAfficher, msgError_in: message);
                             strMsgAAfficher = strMsgAAfficher + "  - " + message.description + " / " + message.zone + " / " + message.code;
                             lstMessages_out.Add(message);
                         }
@@ -372,7 +371,7 @@ namespace CylaNia
                             intNoMessage++;
                             strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
                             // Affichage uniquement si la DEBUG est activée
-                            ClDebug.AfficherMessaggeSIEL(Request_Id: strRequestId, strLigneTypeDebug: "LireEtudiant WS 444", strMsgTitre: strMsgAAfficher, msg: message);
+                            ClDebug.AfficherMessaggeSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "LireEtudiant WS 444", strMsg_in: strMsgAAfficher, msgInfo_in: message);
                             lstMessages_out.Add(message);
                         }
                     }
@@ -400,7 +399,7 @@ namespace CylaNia
 
                         strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
                         // Affichage uniquement si la DEBUG est activée
-                        ClDebug.AfficherMessaggeSIEL(Request_Id: strRequestId, strLigneTypeDebug: "LireEtudiant WS 479", strMsgTitre: strMsgAAfficher, msg: message);
+                        ClDebug.AfficherMessaggeSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "LireEtudiant WS 479", strMsg_in: strMsgAAfficher, msgInfo_in: message);
                         lstMessages_out.Add(message);
                     }
 
@@ -419,7 +418,7 @@ namespace CylaNia
             }
             catch (Exception ex)
             {
-                ClDebug.GererErreur(ex, strRequestId, "LireEtudiant_LOG WS 492", "( no CF : " + strNoCF_in + ")", boolAfficherMessageException: false);
+                ClDebug.GererErreur(ex, strRequestId, "LireEtudiant_LOG WS 492", "( no CF : " + strNoCF_in + ")", blnAfficherMsg_in: false);
 
                 LireEtudiantReponseType lcLireEtudiantReponseType2 = new LireEtudiantReponseType
                 {

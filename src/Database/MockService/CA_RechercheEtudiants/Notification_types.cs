@@ -1,4 +1,4 @@
-namespace Database.MockService.CA_RechercheEtudiants {
+namespace CylaNia {
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
@@ -79,5 +79,11 @@ namespace Database.MockService.CA_RechercheEtudiants {
                 this.descriptionFieldSpecified = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/notification/v1")]
+    public enum NotificationDescriptionType {
     }
 }

@@ -1,4 +1,4 @@
-namespace Database.MockService.CA_RechercheInscriptions {
+namespace CylaNia {
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]

@@ -1,0 +1,35 @@
+using Xunit;
+
+namespace CylaNia.Tests
+{
+    public class ReglesTests
+    {
+        [Fact]
+        public void RN_TypeModuloEtDateNaissance()
+        {
+            // 85.07.30-033.28 : né le 30/07/1985, 850730033 % 97 = 69, clé 28
+            Assert.Equal(ClEtudiant.cstRNNormal, ClEtudiant.IdentifierTypeRN("85073003328"));
+            Assert.True(ClEtudiant.ValiderNRNormalAvecModulo("85073003328"));
+            Assert.False(ClEtudiant.ValiderNRNormalAvecModulo("85073003329"));
+            Assert.True(ClEtudiant.ValiderNRNormalAvecDateNaissance("85073003328", new System.DateTime(1985, 7, 30)));
+            Assert.False(ClEtudiant.ValiderNRNormalAvecDateNaissance("85073003328", new System.DateTime(1985, 7, 31)));
+
+            // RN bis : mois + 20 ou + 40
+            Assert.Equal(ClEtudiant.cstRNBis, ClEtudiant.IdentifierTypeRN("85270703310"));
+            Assert.Equal(ClEtudiant.cstRNInvalide, ClEtudiant.IdentifierTypeRN("85670703310"));
+            Assert.Equal(ClEtudiant.cstRNInvalide, ClEtudiant.IdentifierTypeRN("8507300332"));
+            Assert.Equal(ClEtudiant.cstRNInvalide, ClEtudiant.IdentifierTypeRN("8507300332A"));
+            Assert.True(ClEtudiant.ValiderRNBisAvecModulo("85270703382"));
+            Assert.False(ClEtudiant.ValiderRNBisAvecModulo("85270703310"));
+        }
+
+        [Fact]
+        public void MotDePasse_CrypteAvecLeMatricule()
+        {
+            ClUtilisateur.AttPassword = "1701821077";
+            Assert.True(ClUtilisateur.VerifierMotDePasse("5123004", "cylania"));
+            Assert.False(ClUtilisateur.VerifierMotDePasse("5123004", "Cylania"));
+            Assert.False(ClUtilisateur.VerifierMotDePasse("5123005", "cylania"));
+        }
+    }
+}
