@@ -97,6 +97,7 @@ namespace CylaNia
             btnRechercher.TabIndex = 18;
             btnRechercher.Text = "Rechercher";
             btnRechercher.UseVisualStyleBackColor = true;
+            btnRechercher.Click += new System.EventHandler(btnRechercher_Click);
             txtCritere.AutoSize = true;
             txtCritere.Location = new System.Drawing.Point(333, 38);
             txtCritere.Name = "txtCritere";
