@@ -9,5 +9,5 @@ cd work
 if [ -n "${DISPLAY:-}" ]; then
   exec mono ../src/bin/Debug/net48/CylaNia.exe
 else
-  exec xvfb-run -a -s "-screen 0 1280x800x24" mono ../src/bin/Debug/net48/CylaNia.exe
+  exec xvfb-run -a -s "-screen 0 1920x1080x24" mono ../src/bin/Debug/net48/CylaNia.exe
 fi
