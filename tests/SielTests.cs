@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
+using Xunit;
+
+namespace CylaNia.Tests
+{
+    [Collection("Talnorex")]
+    public class SielTests
+    {
+        public SielTests(BaseTalnorex db_in)
+        {
+            ClDB.AttPathEtNomDB = db_in.AttDBCourante;
+        }
+
+        private static ClCertificat Certificat(StoreName store_in, int intJoursValidite_in)
+        {
+            return new ClCertificat { AttNomCertif = "test", AttStoreName = store_in, AttDateFinValidite = DateTime.Now.AddDays(intJoursValidite_in) };
+        }
+
+        [Fact]
+        public void Certificats_ValidesPerimesHorsTrustedPeopleManquants()
+        {
+            Assert.Equal("", MngCertificats.ValiderCertificatEtnic(new List<ClCertificat> { Certificat(StoreName.TrustedPeople, 30) }));
+            Assert.Equal("Au moins un certificat Etnic est périmé.\n",
+                         MngCertificats.ValiderCertificatEtnic(new List<ClCertificat> { Certificat(StoreName.TrustedPeople, -1) }));
+            Assert.Contains("Trusted People", MngCertificats.ValiderCertificatEtnic(new List<ClCertificat> { Certificat(StoreName.My, 30) }));
+            Assert.Contains("Trusted People", MngCertificats.ValiderCertificatEtnic(new List<ClCertificat>()));
+
+            Assert.Equal("", MngCertificats.ValiderCertificatEcole(new List<ClCertificat> { Certificat(StoreName.My, 30) }));
+            Assert.Equal("Au moins un certificat lié à l'école est périmé.\n",
+                         MngCertificats.ValiderCertificatEcole(new List<ClCertificat> { Certificat(StoreName.My, 30), Certificat(StoreName.My, -1) }));
+            Assert.Equal("", MngCertificats.ValiderCertificatEcole(new List<ClCertificat>()));
+
+            MngCertificats.AttCertificatEtnic = new ClCertificat();
+            MngCertificats.AttCertificatEcole = Certificat(StoreName.My, 30);
+            Assert.False(MngCertificats.SignalerCertificatsOK());
+            MngCertificats.AttCertificatEtnic = Certificat(StoreName.TrustedPeople, 30);
+            Assert.True(MngCertificats.SignalerCertificatsOK());
+            MngCertificats.AttCertificatEcole = new ClCertificat();
+            Assert.False(MngCertificats.SignalerCertificatsOK());
+        }
+
+        private static ClEtudiant Charger(string strId_in)
+        {
+            ClEtudiant etud = new ClEtudiant(strId_in, "", "");
+            Assert.True(etud.Charger());
+            return etud;
+        }
+
+        [Fact]
+        public void DetailsCF_CompletsOuCeQuiManque()
+        {
+            using (new frmMain()) { }   // les dictionnaires (pays, communes) comme au démarrage
+
+            string strMsg = "";
+            EnregistrerEtudiantRequeteType requete = new EnregistrerEtudiantRequeteType();
+            Assert.True(Charger("102").ValiderCompleterEtudiantDetailsCF(ref strMsg, ref requete));
+            Assert.Equal("", strMsg);
+            EtudiantDetailsType details = requete.etudiantDetails;
+            Assert.Equal("MARTIN", details.nom);
+            Assert.Equal(SexeType.M, details.sexe);
+            Assert.Equal("1985-07-30", details.naissance.date);
+            Assert.Equal("00150", details.naissance.codePays);
+            Assert.Equal("62063", details.naissance.localite.code);
+            Assert.Equal("4000", details.adresse.codePostal);
+            Assert.Equal("62063", details.adresse.localite.code);
+            Assert.Equal("00150", details.codeNationalite);
+
+            // A l'étranger : pas de code de localité
+            Assert.True(Charger("109").ValiderCompleterEtudiantDetailsCF(ref strMsg, ref requete));
+            Assert.Equal("00111", requete.etudiantDetails.adresse.codePays);
+            Assert.Equal("59000", requete.etudiantDetails.adresse.codePostal);
+            Assert.Null(requete.etudiantDetails.adresse.localite.code);
+
+            Assert.False(Charger("104").ValiderCompleterEtudiantDetailsCF(ref strMsg, ref requete));
+            Assert.Contains("Il manque le code officiel du pays de naissance", strMsg);
+            Assert.Contains("Il manque le lieu de la naissance", strMsg);
+            Assert.Contains("Il manque la rue de l'adresse", strMsg);
+            Assert.Contains("Il manque des données au niveau du pays, de commune de l'adresse", strMsg);
+            Assert.DoesNotContain("Il manque le nom", strMsg);
+            Assert.DoesNotContain("Il manque le code nationalité", strMsg);
+        }
+
+        [Fact]
+        public void EtudiantWS_RNDetailsSinonCFWBDetails()
+        {
+            EtudiantType ws = new EtudiantType
+            {
+                cfNum = "1000200",
+                rnDetails = new EtudiantDetailsType { nom = "RN", prenom = "Registre", niss = "85073003328" },
+                cfwbDetails = new EtudiantDetailsType { nom = "CF", prenom = "Federation", niss = "" }
+            };
+            ClEtudiant etud = new ClEtudiant(ws);
+            Assert.Equal("1000200", etud.AttNoFWB);
+            Assert.Equal("RN", etud.AttNom);
+            Assert.Equal("85073003328", etud.AttNoRN);
+
+            ws.rnDetails = null;
+            etud = new ClEtudiant(ws);
+            Assert.Equal("CF", etud.AttNom);
+            Assert.Equal("Federation", etud.AttPrenom);
+        }
+    }
+}
