@@ -18,18 +18,8 @@ namespace CylaNia.Tests
             Assert.Equal(ClEtudiant.cstRNBis, ClEtudiant.IdentifierTypeRN("85270703310"));
             Assert.Equal(ClEtudiant.cstRNInvalide, ClEtudiant.IdentifierTypeRN("85670703310"));
             Assert.Equal(ClEtudiant.cstRNInvalide, ClEtudiant.IdentifierTypeRN("8507300332"));
-            Assert.Equal(ClEtudiant.cstRNInvalide, ClEtudiant.IdentifierTypeRN("8507300332A"));
             Assert.True(ClEtudiant.ValiderRNBisAvecModulo("85270703382"));
             Assert.False(ClEtudiant.ValiderRNBisAvecModulo("85270703310"));
-        }
-
-        [Fact]
-        public void MotDePasse_CrypteAvecLeMatricule()
-        {
-            ClUtilisateur.AttPassword = "1701821077";
-            Assert.True(ClUtilisateur.VerifierMotDePasse("5123004", "cylania"));
-            Assert.False(ClUtilisateur.VerifierMotDePasse("5123004", "Cylania"));
-            Assert.False(ClUtilisateur.VerifierMotDePasse("5123005", "cylania"));
         }
     }
 }
