@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Security.Cryptography.X509Certificates;
+using System.Xml.Serialization;
 using Xunit;
 
 namespace CylaNia.Tests
@@ -83,23 +85,34 @@ namespace CylaNia.Tests
         }
 
         [Fact]
-        public void EtudiantWS_RNDetailsSinonCFWBDetails()
+        public void ReponseRechercherEtudiants_LueEtEtudiantRNDetailsSinonCFWBDetails()
         {
-            EtudiantType ws = new EtudiantType
-            {
-                cfNum = "1000200",
-                rnDetails = new EtudiantDetailsType { nom = "RN", prenom = "Registre", niss = "85073003328" },
-                cfwbDetails = new EtudiantDetailsType { nom = "CF", prenom = "Federation", niss = "" }
-            };
+            string strXml = "<RechercherEtudiantsReponseType xmlns:m='http://ws.etnic.be/seps/rechercheEtudiants/messages/v1'"
+                          + " xmlns:r='http://etnic.be/types/technical/ResponseStatus/v3' xmlns:e='http://enseignement.cfwb.be/types/seps/etudiant/v1'"
+                          + " xmlns:d='http://enseignement.cfwb.be/types/seps/etudiantDetails/v1'>"
+                          + "<r:success>true</r:success><r:messages/>"
+                          + "<m:response><m:etudiant><e:cfNum>1000200</e:cfNum>"
+                          + "<e:rnDetails><d:niss>85073003328</d:niss><d:nom>RN</d:nom><d:prenom>Registre</d:prenom></e:rnDetails>"
+                          + "<e:cfwbDetails><d:niss></d:niss><d:nom>CF</d:nom><d:prenom>Federation</d:prenom></e:cfwbDetails>"
+                          + "</m:etudiant></m:response></RechercherEtudiantsReponseType>";
+            RechercherEtudiantsReponseType reponse = (RechercherEtudiantsReponseType)new XmlSerializer(typeof(RechercherEtudiantsReponseType)).Deserialize(new StringReader(strXml));
+            Assert.True(reponse.success);
+            EtudiantType ws = Assert.Single(reponse.response);
             ClEtudiant etud = new ClEtudiant(ws);
             Assert.Equal("1000200", etud.AttNoFWB);
             Assert.Equal("RN", etud.AttNom);
+            Assert.Equal("Registre", etud.AttPrenom);
             Assert.Equal("85073003328", etud.AttNoRN);
 
             ws.rnDetails = null;
             etud = new ClEtudiant(ws);
             Assert.Equal("CF", etud.AttNom);
             Assert.Equal("Federation", etud.AttPrenom);
+
+            // Les autres messages des deux clients SIEL que le programme crée
+            new XmlSerializer(typeof(EnregistrerEtudiantReponseType));
+            new XmlSerializer(typeof(RechercherEtudiantsRequeteType));
+            new XmlSerializer(typeof(EnregistrerEtudiantRequeteType));
         }
     }
 }

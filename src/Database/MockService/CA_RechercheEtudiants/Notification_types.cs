@@ -84,6 +84,9 @@ namespace CylaNia {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/notification/v1")]
-    public enum NotificationDescriptionType {
+    public partial class NotificationDescriptionType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
 }

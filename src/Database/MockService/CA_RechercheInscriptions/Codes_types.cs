@@ -4,102 +4,153 @@ namespace CylaNia {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum CodeStatutType {
+    public partial class CodeStatutType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum IndicateurType {
+    public partial class IndicateurType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum IndicateurXType {
+    public partial class IndicateurXType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum CodeAdmissionType {
+    public partial class CodeAdmissionType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum TypeEnseignementType {
+    public partial class TypeEnseignementType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum TitreDelivreType {
+    public partial class TitreDelivreType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum EquivalenceType {
+    public partial class EquivalenceType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum ValorisationAcquisType {
+    public partial class ValorisationAcquisType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum MotifExemptionType {
+    public partial class MotifExemptionType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum MotifExemptionSpecType {
+    public partial class MotifExemptionSpecType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum CodeSanctionType {
+    public partial class CodeSanctionType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum ValorisationAcquisSanctionType {
+    public partial class ValorisationAcquisSanctionType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum MotifAbandonType {
+    public partial class MotifAbandonType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum StatutFinFormationType {
+    public partial class StatutFinFormationType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum DureeInoccupationType {
+    public partial class DureeInoccupationType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum SituationMenageType {
+    public partial class SituationMenageType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://enseignement.cfwb.be/types/seps/inscription/v1")]
-    public enum CodeNiveauType {
+    public partial class CodeNiveauType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
     }
 }
