@@ -643,7 +643,7 @@ namespace CylaNia
         public void CompleterAvecLigneDataGrid(DataGridViewRow row_in)
         {
             this.AttId = row_in.Cells[cstNomAttributAttId].Value.ToString();
-            this.AttNoInitiale = cstNomAttributAttNoInitiale;
+            this.AttNoInitiale = row_in.Cells[cstNomAttributAttNoInitiale].Value.ToString();
             this.AttNoFWB = row_in.Cells[cstNomAttributAttNoFWB].Value.ToString();
             this.AttNom = row_in.Cells[cstNomAttributAttNom].Value.ToString();
             this.AttPrenom = row_in.Cells[cstNomAttributAttPrenom].Value.ToString();
@@ -1021,11 +1021,11 @@ namespace CylaNia
             long partieBase = long.Parse(nrn.Substring(0, 9));
             int  cleFournie = int.Parse(nrn.Substring(9, 2));
 
-            // Calculer le reste et la clé de contrôle attendue
+            // Calculer le reste et la clé de contrôle attendue (né à partir de 2000 : avec un 2 devant la partie base)
             int reste = (int)(partieBase % 97);
             int cleAttendue = 97 - reste;
 
-            return cleAttendue == cleFournie;
+            return cleAttendue == cleFournie || 97 - (int)((2000000000 + partieBase) % 97) == cleFournie;
 
         }
         /// <summary>
@@ -1042,11 +1042,11 @@ namespace CylaNia
             long partieBase = long.Parse(rnBis.Substring(0, 9));
             int cleFournie = int.Parse(rnBis.Substring(9, 2));
 
-            // Calculer le reste et la clé de contrôle attendue
+            // Calculer le reste et la clé de contrôle attendue (né à partir de 2000 : avec un 2 devant la partie base)
             int reste = (int)(partieBase % 97);
             int cleAttendue = 97 - reste;
 
-            return cleAttendue == cleFournie;
+            return cleAttendue == cleFournie || 97 - (int)((2000000000 + partieBase) % 97) == cleFournie;
 
         }
 

@@ -20,6 +20,12 @@ namespace CylaNia.Tests
             Assert.Equal(ClEtudiant.cstRNInvalide, ClEtudiant.IdentifierTypeRN("8507300332"));
             Assert.True(ClEtudiant.ValiderRNBisAvecModulo("85270703382"));
             Assert.False(ClEtudiant.ValiderRNBisAvecModulo("85270703310"));
+
+            // Né à partir de 2000 : la clé se calcule avec un 2 devant (2030405123 % 97 = 56, clé 41)
+            Assert.True(ClEtudiant.ValiderNRNormalAvecModulo("03040512341"));
+            Assert.True(ClEtudiant.ValiderNRNormalAvecDateNaissance("03040512341", new System.DateTime(2003, 4, 5)));
+            Assert.False(ClEtudiant.ValiderNRNormalAvecModulo("03040512342"));
+            Assert.True(ClEtudiant.ValiderRNBisAvecModulo("03240512384"));
         }
     }
 }

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CylaNia.Tests
@@ -51,6 +52,19 @@ namespace CylaNia.Tests
             Assert.Equal(8, mng.ListerEtudiant("No étudiant", true).Count);
             Assert.Equal(new[] { "101", "106" }, Ids(mng.ListerEtudiant("No étudiant", false, false, false, false, "du%")));
 
+            // L'étudiant d'une ligne de la grille, comme à l'envoi : 106 a le NoInit 90
+            using (Form frm = new Form())
+            {
+                DataGridView grid = new DataGridView();
+                frm.Controls.Add(grid);
+                grid.DataSource = mng.ListerEtudiant("No étudiant", false, false, false, false, "durand");
+                grid.Rows[0].Cells[ClEtudiant.cstNomAttributMessageTechnique].Value = "--eCsG";
+                grid.Rows[0].Cells[ClEtudiant.cstNomAttributMessageEcran].Value = "";
+                ClEtudiant etud = new ClEtudiant(grid.Rows[0]);
+                Assert.Equal("106", etud.AttId);
+                Assert.Equal("90", etud.AttNoInitiale);
+            }
+
             ClDB.AttPathEtNomDB = Path.Combine(db.AttDossier, "ec992000.mdb");
             Assert.Empty(mng.ListerEtudiant());
         }
@@ -87,6 +101,10 @@ namespace CylaNia.Tests
             Assert.EndsWith("ec252026.mdb", ClDB.AttConnectionAnneeSuperieure);
             Assert.Equal("2024", ClDB.AttAnneeDebutDB);
             Assert.Equal("2025", ClDB.AttAnneeFinDB);
+            ClDB.AttPathEtNomDB = Path.Combine(db.AttDossier, "ec082009.mdb");
+            Assert.Equal("2008", ClDB.AttAnneeDebutDB);
+            Assert.Equal("2009", ClDB.AttAnneeFinDB);
+            ClDB.AttPathEtNomDB = db.AttDBCourante;
 
             clFichier precedente = new clFichier("", db.AttDBCourante);
             Assert.True(precedente.ModifierAnneeFichierDB(-1));

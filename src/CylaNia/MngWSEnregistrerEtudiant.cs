@@ -108,7 +108,7 @@ namespace CylaNia
             EnregistrerEtudiantReponseType enregistrerEtudiantReponseObject;
             try
             {
-                if (blnInput_OK)
+                if (blnInput_OK && blnErrors)
                 {
                     request_id = null;
 

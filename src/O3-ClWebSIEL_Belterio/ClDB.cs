@@ -85,7 +85,7 @@ namespace CylaNia
                     {
                         int intAnnee;
                         intAnnee = int.Parse(a);
-                        return "20" + intAnnee.ToString();
+                        return "20" + intAnnee.ToString("00");
                     }
                     else
                     { return ""; }
@@ -110,7 +110,7 @@ namespace CylaNia
                         int intAnnee;
                         intAnnee = int.Parse(a);
                         intAnnee += 1;
-                        return "20" + intAnnee.ToString();
+                        return "20" + intAnnee.ToString("00");
                     }
                     else
                     { return ""; }
