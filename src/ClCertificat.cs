@@ -18,7 +18,7 @@ namespace CylaNia
         private X509FindType typeRechCertif;
         private string strNomCertif;
         private DateTime dtmDebutValidite;
-        private DateTime dtmFintValidite;
+        private DateTime dtmFinValidite;
         /// <summary>Attribut pour les certificats X509</summary>
         public X509Certificate2 AttCertX509
         {
@@ -58,8 +58,8 @@ namespace CylaNia
         /// <summary>Date fin de validité du certificat</summary>
         public DateTime AttDateFinValidite
         {
-            get { return dtmFintValidite; }
-            set { dtmFintValidite = value; }
+            get { return dtmFinValidite; }
+            set { dtmFinValidite = value; }
         }
         /// <summary>Constructeur vide</summary>
         public ClCertificat()

@@ -198,7 +198,7 @@ namespace CylaNia
             }
             ClLog.AjouterLigneAuLogSIEL(strIdLog_in, strTraitementLog_in, strValeurClipboard);
         }
-        public static void AfficherMessaggeSIEL(string strIdLog_in, string strTraitementLog_in, string strMsg_in, MessageType msgInfo_in)
+        public static void AfficherMessageSIEL(string strIdLog_in, string strTraitementLog_in, string strMsg_in, MessageType msgInfo_in)
         {
             string strValeurClipboard = "Message SIEL - " + strTraitementLog_in + " - " + strMsg_in + "  - " + msgInfo_in.description + " / " + msgInfo_in.zone + " / " + msgInfo_in.code;
 

@@ -96,13 +96,13 @@ namespace CylaNia
         }
 
         /// <summary>La dénomination de l'école</summary>
-        private static string strDenomination0;
+        private static string strDenomination03;
 
         /// <summary>La dénomination de l'école</summary>
         public static string AttDenomination03
         {
-            get { return strDenomination0; }
-            set { strDenomination0 = value; }
+            get { return strDenomination03; }
+            set { strDenomination03 = value; }
         }
         /// <summary>Le sigle de l'école</summary>
         private static string strSigle;

@@ -54,11 +54,11 @@ namespace CylaNia
 
         string _Email;
         string _AdresseComplete;
-        string _AddresseRue;
+        string _AdresseRue;
         string _AdresseNo;
-        string _AddresseBoite;
-        string _AddresseCPPays;
-        string _AddresseCPId;
+        string _AdresseBoite;
+        string _AdresseCPPays;
+        string _AdresseCPId;
         string _AdresseLocalite;
 
         string _MessageTechnique;
@@ -351,9 +351,9 @@ namespace CylaNia
         {
             get
             {
-                if (!String.IsNullOrEmpty(_AddresseRue))
+                if (!String.IsNullOrEmpty(_AdresseRue))
                 {
-                    return _AddresseRue;
+                    return _AdresseRue;
                 }
                 else
                 {
@@ -361,7 +361,7 @@ namespace CylaNia
                 }
 
             }
-            set { _AddresseRue = value; }
+            set { _AdresseRue = value; }
         }
 
         public string AttAdresseNo
@@ -372,19 +372,19 @@ namespace CylaNia
 
         public string AttAdresseBoite
         {
-            get { return _AddresseBoite; }
-            set { _AddresseBoite = value; }
+            get { return _AdresseBoite; }
+            set { _AdresseBoite = value; }
         }
 
         public string AttAdresseCPPays
         {
-            get { return _AddresseCPPays; }
-            set { _AddresseCPPays = value; }
+            get { return _AdresseCPPays; }
+            set { _AdresseCPPays = value; }
         }
         public string AttAdresseCPId
         {
-            get { return _AddresseCPId; }
-            set { _AddresseCPId = value; }
+            get { return _AdresseCPId; }
+            set { _AdresseCPId = value; }
         }
         public string AttAdresseLocalite
         {
@@ -411,10 +411,10 @@ namespace CylaNia
         {
             get
             {
-                if (!String.IsNullOrEmpty(_AddresseCPPays))
+                if (!String.IsNullOrEmpty(_AdresseCPPays))
                 {
-                    String cd = Regex.Replace(_AddresseCPPays.Substring(0, 3), "[a-zA-Z]", "");
-                    String cdP = _AddresseCPPays.Substring(3);
+                    String cd = Regex.Replace(_AdresseCPPays.Substring(0, 3), "[a-zA-Z]", "");
+                    String cdP = _AdresseCPPays.Substring(3);
                     return (cd + cdP);
                 }
                 else { return ""; }
@@ -426,7 +426,7 @@ namespace CylaNia
             get
             {
                 string valeurRetour="";
-                if (!String.IsNullOrEmpty(_AddresseCPId) && _AddresseCPId!=null && _AddresseCPId!="0")
+                if (!String.IsNullOrEmpty(_AdresseCPId) && _AdresseCPId!=null && _AdresseCPId!="0")
                 {
                     if (!MngLibelles.dicoCommunePays.TryGetValue(AttAdresseCPId, out valeurRetour))
                     {
@@ -1010,7 +1010,7 @@ namespace CylaNia
         /// </summary>
         /// <param name="nrn"></param>
         /// <returns></returns>
-        public static bool ValiderNRNormalAvecModulo(string nrn)
+        public static bool ValiderRNNormalAvecModulo(string nrn)
         {
             if (nrn.Length != 11 || !long.TryParse(nrn, out _))
             {
@@ -1057,7 +1057,7 @@ namespace CylaNia
         /// <param name="nrn"></param>
         /// <param name="dateNaissance"></param>
         /// <returns></returns>
-        public static bool ValiderNRNormalAvecDateNaissance(string nrn, DateTime dateNaissance)
+        public static bool ValiderRNNormalAvecDateNaissance(string nrn, DateTime dateNaissance)
         {
             // 1. Extraction des composants de date du NISS
             int anneeNiss = int.Parse(nrn.Substring(0, 2));

@@ -17,9 +17,9 @@ namespace CylaNia
             {
                 if (string.IsNullOrEmpty(strPathLogSiel))
                 {
-                    string strPAth = clFichier.LectureValeurParamIni("CylaNia.ini", "[LOG]", "SIEL");
-                    if (!string.IsNullOrEmpty(strPAth))
-                    { strPathLogSiel = strPAth; }
+                    string strPath = clFichier.LectureValeurParamIni("CylaNia.ini", "[LOG]", "SIEL");
+                    if (!string.IsNullOrEmpty(strPath))
+                    { strPathLogSiel = strPath; }
                     else { strPathLogSiel = Path.GetDirectoryName(ClDB.AttPathEtNomDB) + "\\LogSIEL"; }
                 }
 
@@ -42,9 +42,9 @@ namespace CylaNia
             {
                 if (string.IsNullOrEmpty(strPathLogRNBis))
                 {
-                    string strPAth = clFichier.LectureValeurParamIni("CylaNia.ini", "[LOG]", "RNBis");
-                    if (!string.IsNullOrEmpty(strPAth))
-                    { strPathLogRNBis = strPAth; }
+                    string strPath = clFichier.LectureValeurParamIni("CylaNia.ini", "[LOG]", "RNBis");
+                    if (!string.IsNullOrEmpty(strPath))
+                    { strPathLogRNBis = strPath; }
                     else { strPathLogRNBis = Path.GetDirectoryName(ClDB.AttPathEtNomDB) + "\\LogSIEL"; }
                 }
                 try

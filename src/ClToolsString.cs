@@ -13,7 +13,7 @@ namespace CylaNia
         /// </summary>
         /// <param name="strAModifier"></param>
         /// <returns></returns>
-        public static string RemplaceCaracteresSpecianx(string strAModifier)
+        public static string RemplaceCaracteresSpeciaux(string strAModifier)
         {
             if (strAModifier == null)
                 return null;

@@ -20,7 +20,7 @@ namespace CylaNia
         //=== Propriétés ===
         public static int AttId { get { return intId; } set { intId = value; } }
         public static string AttNom { get { return strNom; } set { strNom = value; } }
-        public static DateTime AttDiagnosticDate1 { get { return dtmDiagnosticDate; } set { dtmDiagnosticDate = value; } }
+        public static DateTime AttDiagnosticDate { get { return dtmDiagnosticDate; } set { dtmDiagnosticDate = value; } }
         public static string AttMail { get { return strMail; } set { strMail = value; } }        
         public static string AttPseudo { get { return strPseudo; } set { strPseudo = value; } }
         public static string AttSMTP_Server { get { return strSMTP_Server; } set { strSMTP_Server = value; } }
@@ -53,7 +53,7 @@ namespace CylaNia
                             if (reader["UtilisateurDiagnosticDate"].ToString() != null)
                              {
                                 DateTime.TryParse(reader["UtilisateurDiagnosticDate"].ToString(), out dtmDiagnosticDate);
-                                AttDiagnosticDate1 = dtmDiagnosticDate;
+                                AttDiagnosticDate = dtmDiagnosticDate;
                             }
                             AttMail = reader["UtilisateurMail"].ToString();
                             AttPseudo = reader["UtilisateurPseudo"].ToString();

@@ -23,7 +23,7 @@ namespace CylaNia
             certificatEtnic = new ClCertificat();
             certificatEcole = new ClCertificat();
         }
-        public static int RechercherCertificats(string strNomCertifAREchercher_in, List<ClCertificat> listCertificat_out)
+        public static int RechercherCertificats(string strNomCertifARechercher_in, List<ClCertificat> listCertificat_out)
         {
             StoreLocation[] lstStores = { StoreLocation.CurrentUser, StoreLocation.LocalMachine };
             int iNbCertificatTrouve = 0;
@@ -34,14 +34,14 @@ namespace CylaNia
                     X509Certificate2Collection coll;
                     X509Store store = new X509Store(ssname, sscurloc);
                     store.Open(OpenFlags.ReadOnly);
-                    coll = store.Certificates.Find(X509FindType.FindBySubjectName, strNomCertifAREchercher_in, false);
+                    coll = store.Certificates.Find(X509FindType.FindBySubjectName, strNomCertifARechercher_in, false);
                     foreach (X509Certificate2 cert in coll)
                     {
                         ClCertificat certTrouve = new ClCertificat(cert);
                         certTrouve.AttStoreLocation = sscurloc;
                         certTrouve.AttStoreName = ssname;
                         certTrouve.AttTypeRechCertif = X509FindType.FindBySubjectName;
-                        certTrouve.AttNomCertif = strNomCertifAREchercher_in;
+                        certTrouve.AttNomCertif = strNomCertifARechercher_in;
                         certTrouve.AttDateDebutValidite = cert.NotBefore;
                         certTrouve.AttDateFinValidite = cert.NotAfter;
                         listCertificat_out.Add(certTrouve);

@@ -8,7 +8,7 @@ namespace CylaNia
     class MngEtudiants
     {
         ClEtudiant[] tablEtudiant;
-        internal ClEtudiant[] AttListlEtudiant
+        internal ClEtudiant[] AttListEtudiant
         {
             get
             {

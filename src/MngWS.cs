@@ -25,7 +25,7 @@ namespace CylaNia
             attCLIENT_CERTIFICATE_NAME = MngCertificats.AttCertificatEcole.AttNomCertif;
             attSERVER_CERTIFICATE_COMPLETE_NAME = MngCertificats.AttCertificatEtnic.AttNomCertif;
         }
-        public CustomBinding InitialisaerBinding(string targetAddress_in)
+        public CustomBinding InitialiserBinding(string targetAddress_in)
         {
             CustomBinding binding = new CustomBinding
             {

@@ -154,7 +154,7 @@ namespace CylaNia
                         {
                             iPosition++;
                             strTexteSiel_warning = strTexteSiel_warning + " - Description " + iPosition.ToString();
-                            ClDebug.AfficherMessaggeSIEL(request_id, "EnvoyerEtudiantALaCF_LOG WS 242", strTexteSiel_warning, item);
+                            ClDebug.AfficherMessageSIEL(request_id, "EnvoyerEtudiantALaCF_LOG WS 242", strTexteSiel_warning, item);
                             lstMessages_out.Add(item);
                             msgErreur_out = msgErreur_out + strTexteSiel_warning;
                         }
@@ -189,7 +189,7 @@ namespace CylaNia
                             iPosition++;
                             strTexteSiel_info = strTexteSiel_info + " - Description " + iPosition.ToString();
 
-                            ClDebug.AfficherMessaggeSIEL(request_id, "EnvoyerEtudiantALaCF_LOG WS 331", strTexteSiel_info, item);
+                            ClDebug.AfficherMessageSIEL(request_id, "EnvoyerEtudiantALaCF_LOG WS 331", strTexteSiel_info, item);
                             lstMessages_out.Add(item);
                         }
                         ClLog.AjouterLigneAuLogSIEL(request_id, "EnvoyerEtudiantALaCF_END", "Succès");
@@ -219,7 +219,7 @@ namespace CylaNia
         public SEPSEnregistrerEtudiantV1PortTypeClient GetWSClientSEPSEnregistrerEtudiantWithCertificate(string targetAddress_in)
         {
             CustomBinding binding = new CustomBinding();
-            binding = InitialisaerBinding(targetAddress_in);
+            binding = InitialiserBinding(targetAddress_in);
             EndpointAddress endpointAddress = new EndpointAddress(new Uri(targetAddress_in));
             // serviceClient is a service proxy used to access to WebService SEPSEnregistrerEtudiant
             SEPSEnregistrerEtudiantV1PortTypeClient serviceClient = new SEPSEnregistrerEtudiantV1PortTypeClient(binding, endpointAddress);

@@ -205,7 +205,7 @@ namespace CylaNia
                             intNoMessage++;
                             strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
                             // Affichage uniquement si la DEBUG est activée
-                            ClDebug.AfficherMessaggeSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "RechercherEtudiants WS 219", strMsg_in: strMsgAAfficher, msgInfo_in: message);
+                            ClDebug.AfficherMessageSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "RechercherEtudiants WS 219", strMsg_in: strMsgAAfficher, msgInfo_in: message);
                             lstMessages_out.Add(message);
                         }
                     }
@@ -232,7 +232,7 @@ namespace CylaNia
 
                         strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
                         // Affichage uniquement si la DEBUG est activée
-                        ClDebug.AfficherMessaggeSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "RechercherEtudiants WS 253", strMsg_in: strMsgAAfficher, msgInfo_in: message);
+                        ClDebug.AfficherMessageSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "RechercherEtudiants WS 253", strMsg_in: strMsgAAfficher, msgInfo_in: message);
                         lstMessages_out.Add(message);
                     }
 
@@ -371,7 +371,7 @@ namespace CylaNia
                             intNoMessage++;
                             strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
                             // Affichage uniquement si la DEBUG est activée
-                            ClDebug.AfficherMessaggeSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "LireEtudiant WS 444", strMsg_in: strMsgAAfficher, msgInfo_in: message);
+                            ClDebug.AfficherMessageSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "LireEtudiant WS 444", strMsg_in: strMsgAAfficher, msgInfo_in: message);
                             lstMessages_out.Add(message);
                         }
                     }
@@ -399,7 +399,7 @@ namespace CylaNia
 
                         strMsgAAfficher = strMsgAAfficher + " - Description " + intNoMessage;
                         // Affichage uniquement si la DEBUG est activée
-                        ClDebug.AfficherMessaggeSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "LireEtudiant WS 479", strMsg_in: strMsgAAfficher, msgInfo_in: message);
+                        ClDebug.AfficherMessageSIEL(strIdLog_in: strRequestId, strTraitementLog_in: "LireEtudiant WS 479", strMsg_in: strMsgAAfficher, msgInfo_in: message);
                         lstMessages_out.Add(message);
                     }
 
@@ -445,7 +445,7 @@ namespace CylaNia
         // ==============================================
         public SEPSRechercheEtudiantsV1PortTypeClient GetWSClientSEPSRechercheEtudiantsWithCertificate(string targetAddress_in)
         {
-            CustomBinding bindingDuWebService = InitialisaerBinding(targetAddress_in);
+            CustomBinding bindingDuWebService = InitialiserBinding(targetAddress_in);
 
             EndpointAddress endpointAddress = new EndpointAddress(new Uri(targetAddress_in));
 

@@ -23,42 +23,38 @@ namespace CylaNia
                 MngLibelles.dicoAnneeDispo.Add(key: "2023-2024", value: "/ec232024.mdb");
                 MngLibelles.dicoAnneeDispo.Add(key: "2024-2025", value: "/ec242025.mdb");
 
-                clFichier clFichier = new clFichier(inNPathFichier: Environment.CurrentDirectory
-                                       , inNomFichier: "CylaNia.ini");
-
                 ClDB.AttPathEtNomDB = Settings.Default.DBDeveloppement;
 
                 ClEcole.Charger();
-                List<ClCertificat> lstCertificatsTrouves = new List<ClCertificat>();
-                int intNoCertouves1 = MngCertificats.RechercherCertificats(ClEcole.AttNomCertificatEtnicServeurSielDB
-                                                                            , lstCertificatsTrouves
+                List<ClCertificat> listeCertificatEtnic = new List<ClCertificat>();
+                int intNbCertifEtnic = MngCertificats.RechercherCertificats(ClEcole.AttNomCertificatEtnicServeurSielDB
+                                                                            , listeCertificatEtnic
                                                                             );
-                if (intNoCertouves1 == 0)
+                if (intNbCertifEtnic == 0)
                 {
                     blnErreurChargementCertif = true;
                 }
                 else
                 {
-                    MngCertificats.AttCertificatEtnic = lstCertificatsTrouves[0];
+                    MngCertificats.AttCertificatEtnic = listeCertificatEtnic[0];
                 }
 
 
-                List<ClCertificat> lstCertificatsTrouves2 = new List<ClCertificat>();
-                int intNoCertouves2 = MngCertificats.RechercherCertificats(ClEcole.AttNomCertificatEcoleClientSielDB
-                                                                           , lstCertificatsTrouves2
+                List<ClCertificat> listeCertificatEcole = new List<ClCertificat>();
+                int intNbCertifEcole = MngCertificats.RechercherCertificats(ClEcole.AttNomCertificatEcoleClientSielDB
+                                                                           , listeCertificatEcole
                                                                            );
-                if (intNoCertouves2 == 0)
+                if (intNbCertifEcole == 0)
                 {
                     blnErreurChargementCertif = true;
                 }
                 else
                 {
-                    MngCertificats.AttCertificatEcole = lstCertificatsTrouves2[0];
+                    MngCertificats.AttCertificatEcole = listeCertificatEcole[0];
                 }
                 if (blnErreurChargementCertif)
                 {
-                    string strMessage2 = "Mq certificat";
-                    ClMessage.AfficherMessageOKInformatif(strMsg_in: strMessage2
+                    ClMessage.AfficherMessageOKInformatif(strMsg_in: "Mq certificat"
                                                          , inAMettreDansLog: false);
                 }
 

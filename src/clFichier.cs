@@ -35,7 +35,7 @@ namespace CylaNia
             }
         }
 
-        public String attNPathEtNomFichier
+        public String attPathEtNomFichier
         {
             get
             {
@@ -51,9 +51,9 @@ namespace CylaNia
         }
 
 
-        public clFichier(string inNPathFichier = "", string inNomFichier = "")
+        public clFichier(string inPathFichier = "", string inNomFichier = "")
         {
-            attPathFichier = inNPathFichier;
+            attPathFichier = inPathFichier;
             attNomFichier = inNomFichier;
         }
 
@@ -63,12 +63,12 @@ namespace CylaNia
         }
 
 
-        public bool ModifierAnneeFichierDB(int intNbreAnne_in)
+        public bool ModifierAnneeFichierDB(int intNbreAnnees_in)
         {
-            string strNomNModifiee;
+            string strNomModifie;
             Regex rx = new Regex(@"\d+");
 
-            strNomNModifiee = "";
+            strNomModifie = "";
             if (attNomFichier.Length>=12)
             {
                 // La longueur du chemin suffit pour voir si le nom du fichier contient un nom d'une année scolaire ou non
@@ -79,12 +79,12 @@ namespace CylaNia
                     // Les deux derniers caractéres du chemin sont numériques
                     int intA2M1, intAMinus1, intA;
                     intA2M1 = int.Parse(strAMinus1EtA);
-                    intAMinus1 = intA2M1 + intNbreAnne_in;
-                    intA = intA2M1 + intNbreAnne_in + 1;
-                    strNomNModifiee = attNomFichier.Substring(0,attNomFichier.Length-10);
-                    strNomNModifiee += intAMinus1.ToString();
-                    strNomNModifiee = strNomNModifiee + "20" + intA + ".mdb";
-                    attNomFichier = strNomNModifiee;
+                    intAMinus1 = intA2M1 + intNbreAnnees_in;
+                    intA = intA2M1 + intNbreAnnees_in + 1;
+                    strNomModifie = attNomFichier.Substring(0,attNomFichier.Length-10);
+                    strNomModifie += intAMinus1.ToString();
+                    strNomModifie = strNomModifie + "20" + intA + ".mdb";
+                    attNomFichier = strNomModifie;
                     return true;
                 }
                 else

@@ -33,7 +33,7 @@ namespace CylaNia
         private void InitializeComponent()
         {           
             this.lblVersion = new System.Windows.Forms.Label();
-            this.btnVericationCertif = new System.Windows.Forms.Button();
+            this.btnVerificationCertif = new System.Windows.Forms.Button();
             this.lblExplication = new System.Windows.Forms.Label();
             this.lblDB = new System.Windows.Forms.Label();
             this.SuspendLayout();
@@ -48,16 +48,16 @@ namespace CylaNia
             this.lblVersion.TabIndex = 17;
             this.lblVersion.Text = "no version";
             // 
-            // btnVericationCertif
+            // btnVerificationCertif
             // 
-            this.btnVericationCertif.Location = new System.Drawing.Point(23, 86);
-            this.btnVericationCertif.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.btnVericationCertif.Name = "btnVericationCertif";
-            this.btnVericationCertif.Size = new System.Drawing.Size(148, 54);
-            this.btnVericationCertif.TabIndex = 16;
-            this.btnVericationCertif.Text = "Vérifier les certificats SIEL";
-            this.btnVericationCertif.UseVisualStyleBackColor = true;
-            this.btnVericationCertif.Click += new System.EventHandler(this.btnVericationCertif_Click);
+            this.btnVerificationCertif.Location = new System.Drawing.Point(23, 86);
+            this.btnVerificationCertif.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.btnVerificationCertif.Name = "btnVerificationCertif";
+            this.btnVerificationCertif.Size = new System.Drawing.Size(148, 54);
+            this.btnVerificationCertif.TabIndex = 16;
+            this.btnVerificationCertif.Text = "Vérifier les certificats SIEL";
+            this.btnVerificationCertif.UseVisualStyleBackColor = true;
+            this.btnVerificationCertif.Click += new System.EventHandler(this.btnVerificationCertif_Click);
             // 
             // lblExplication
             // 
@@ -87,7 +87,7 @@ namespace CylaNia
             this.Controls.Add(this.lblDB);
             this.Controls.Add(this.lblExplication);
             this.Controls.Add(this.lblVersion);
-            this.Controls.Add(this.btnVericationCertif);
+            this.Controls.Add(this.btnVerificationCertif);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -99,7 +99,7 @@ namespace CylaNia
         }
         #endregion
         private System.Windows.Forms.Label lblVersion;
-        private System.Windows.Forms.Button btnVericationCertif;
+        private System.Windows.Forms.Button btnVerificationCertif;
         private System.Windows.Forms.Label lblExplication;
         private System.Windows.Forms.Label lblDB;
     }

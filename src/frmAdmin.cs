@@ -17,7 +17,7 @@ namespace CylaNia
             this.lblDB.Text = strNomDB_in;
         }
 
-        private void btnVericationCertif_Click(object sender, EventArgs e)
+        private void btnVerificationCertif_Click(object sender, EventArgs e)
         {
             frmCertificat fCert = new frmCertificat();
             fCert.Show();

@@ -48,9 +48,9 @@ namespace CylaNia
 
             if (strTypeRN == ClEtudiant.cstRNNormal)
             {
-                if (!ClEtudiant.ValiderNRNormalAvecModulo(strNoRN_in))
+                if (!ClEtudiant.ValiderRNNormalAvecModulo(strNoRN_in))
                     strMsg = strMsg + "Le no RN " + strNoRN_in + " ne respecte pas le modulo 97.\n";
-                if (!ClEtudiant.ValiderNRNormalAvecDateNaissance(strNoRN_in, etudiant_in.AttNaissanceDate))
+                if (!ClEtudiant.ValiderRNNormalAvecDateNaissance(strNoRN_in, etudiant_in.AttNaissanceDate))
                     strMsg = strMsg + "Le no RN " + strNoRN_in + " ne correspond pas à la date de naissance (" + etudiant_in.AttNaissanceDateFormatString + ").\n";
             }
             else if (strTypeRN == ClEtudiant.cstRNBis)

@@ -113,8 +113,8 @@ private void btnEntrer_Click(object sender, EventArgs e)
 /**/// ************** Trouver et valider les certificats **************
 /**//**/bool unCertificatPeutPasEtreTrouve = false;
 /**//**/string messageCertificatsPasTrouve = "";
-/**//**/string messageWarningAvesUneExcepDansCertificats = "";
-/**//**/string messageWarningAvesUneExcepDansCertificats2 = "";
+/**//**/string messageWarningAvecUneExcepDansCertificats = "";
+/**//**/string messageWarningAvecUneExcepDansCertificats2 = "";
 /**//**/List<ClCertificat> listeCertificatEtnic = new List<ClCertificat>();
 /**//**/if (MngCertificats.RechercherCertificats(ClEcole.AttNomCertificatEtnicServeurSielDB, listeCertificatEtnic) == 0)
 /**//**/{
@@ -138,15 +138,15 @@ private void btnEntrer_Click(object sender, EventArgs e)
 /**//**//**/messageCertificatsPasTrouve = "Il manque au moins un certificat SIEL.";
 /**//**/}
 /**//**/// 1. Validation Certificat Etnic
-/**//**/messageWarningAvesUneExcepDansCertificats = MngCertificats.ValiderCertificatEtnic(listeCertificatEtnic);
+/**//**/messageWarningAvecUneExcepDansCertificats = MngCertificats.ValiderCertificatEtnic(listeCertificatEtnic);
 /**//**/// 2. Validation Certificat Ecole
-/**//**/messageWarningAvesUneExcepDansCertificats2 = MngCertificats.ValiderCertificatEcole(listeCertificatEcole);
-/**//**/if(messageCertificatsPasTrouve != "" || messageWarningAvesUneExcepDansCertificats != "" || messageWarningAvesUneExcepDansCertificats2 != "")
+/**//**/messageWarningAvecUneExcepDansCertificats2 = MngCertificats.ValiderCertificatEcole(listeCertificatEcole);
+/**//**/if(messageCertificatsPasTrouve != "" || messageWarningAvecUneExcepDansCertificats != "" || messageWarningAvecUneExcepDansCertificats2 != "")
 /**//**/{
 /**//**//**/ClMessage.AfficherMessageOKInformatif(
 /**//**//**//**/  messageCertificatsPasTrouve + "\n" +
-/**//**//**//**/  messageWarningAvesUneExcepDansCertificats + "\n" +
-/**//**//**//**/  messageWarningAvesUneExcepDansCertificats2 +
+/**//**//**//**/  messageWarningAvecUneExcepDansCertificats + "\n" +
+/**//**//**//**/  messageWarningAvecUneExcepDansCertificats2 +
 /**//**//**//**/  "\n\n Les appels des WebServices SIEL ne marcheront sûrement pas.",
 /**//**//**//**/false);
 /**//**/}

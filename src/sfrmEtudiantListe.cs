@@ -22,7 +22,7 @@ namespace CylaNia
     private const string cstBoutonAValider = "A valider";
 
     // Récupère la valeur des fichiers de cofnig afin de n'avoir à le faire qu'une fois
-    private String AttMsgDBAnneeSupperieureAbsente = "";
+    private String AttMsgDBAnneeSuperieureAbsente = "";
     private Boolean AttFlagDBAnneeSuperieurePresente = false;
 
     private String AttMsgDBAnneeInferieureAbsente = "";
@@ -168,7 +168,7 @@ namespace CylaNia
 
     private void InitialisePresenceAutresDB()
     {
-      AttFlagDBAnneeSuperieurePresente = VerifierDBAnneeSuperieure(out AttMsgDBAnneeSupperieureAbsente);
+      AttFlagDBAnneeSuperieurePresente = VerifierDBAnneeSuperieure(out AttMsgDBAnneeSuperieureAbsente);
       AttFlagDBAnneeInferieurePresente = VerifierDBAnneeInferieure(out AttMsgDBAnneeInferieureAbsente);
     }
     #endregion
@@ -176,17 +176,17 @@ namespace CylaNia
     #region Methode De listage, Tout estimer, Tout Envoyer
     private void btnToutTraiter_Click(object sender, EventArgs e)
     {
-      foreach (DataGridViewRow trLEtuduant in dataGridViewEtudiant.Rows)
+      foreach (DataGridViewRow trLEtudiant in dataGridViewEtudiant.Rows)
       {
-        PasserLignerAEstimer(trLEtuduant);
+        PasserLignerAEstimer(trLEtudiant);
       }
     }
 
     private void btnRienTraiter_Click(object sender, EventArgs e)
     {
-      foreach (DataGridViewRow trLEtuduant in dataGridViewEtudiant.Rows)
+      foreach (DataGridViewRow trLEtudiant in dataGridViewEtudiant.Rows)
       {
-        PasserLignerANePasEstimer(trLEtuduant);
+        PasserLignerANePasEstimer(trLEtudiant);
       }
     }
 
@@ -194,16 +194,16 @@ namespace CylaNia
     {
       Int32 intNbr = 0;
 
-      foreach (DataGridViewRow trLEtuduant in dataGridViewEtudiant.Rows)
+      foreach (DataGridViewRow trLEtudiant in dataGridViewEtudiant.Rows)
       {
         intNbr++;
         if (intNbr <= 10)
         {
-          PasserLignerAEstimer(trLEtuduant);
+          PasserLignerAEstimer(trLEtudiant);
         }
         else
         {
-          PasserLignerANePasEstimer(trLEtuduant);
+          PasserLignerANePasEstimer(trLEtudiant);
         }
       }
     }
@@ -212,16 +212,16 @@ namespace CylaNia
     {
       Int32 intNbr = 0;
 
-      foreach (DataGridViewRow trLEtuduant in dataGridViewEtudiant.Rows)
+      foreach (DataGridViewRow trLEtudiant in dataGridViewEtudiant.Rows)
       {
         intNbr++;
         if (intNbr <= 50)
         {
-          PasserLignerAEstimer(trLEtuduant);
+          PasserLignerAEstimer(trLEtudiant);
         }
         else
         {
-          PasserLignerANePasEstimer(trLEtuduant);
+          PasserLignerANePasEstimer(trLEtudiant);
         }
       }
     }
@@ -323,13 +323,13 @@ namespace CylaNia
                     ArrayList itemLstEtudiantATraiter = new ArrayList();
                     MngWSRechercherEtudiants attServiceWebRecherche = new MngWSRechercherEtudiants();
                     Int32 recherche = attServiceWebRecherche.RechercherEtudiants(itemLstEtudiantLu, itemLstEtudiantATraiter, dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttNoRNNumerique"].Value.ToString(), "", "", null, "", "", false);
-                    String nom = ClToolsString.RemplaceCaracteresSpecianx(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttNom"].Value.ToString().Trim()).ToUpper();
-                    String prenom = ClToolsString.RemplaceCaracteresSpecianx(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttPrenom"].Value.ToString().Trim().Split(' ')[0]).ToUpper();
+                    String nom = ClToolsString.RemplaceCaracteresSpeciaux(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttNom"].Value.ToString().Trim()).ToUpper();
+                    String prenom = ClToolsString.RemplaceCaracteresSpeciaux(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttPrenom"].Value.ToString().Trim().Split(' ')[0]).ToUpper();
                     if (recherche == 1)
                     {
                       ClEtudiant item = (ClEtudiant)itemLstEtudiantLu[0];
-                      String rnNom = ClToolsString.RemplaceCaracteresSpecianx(item.AttNom.Trim()).ToUpper();
-                      String rnPrenom = ClToolsString.RemplaceCaracteresSpecianx(item.AttPrenom.Split(' ')[0]).ToUpper();
+                      String rnNom = ClToolsString.RemplaceCaracteresSpeciaux(item.AttNom.Trim()).ToUpper();
+                      String rnPrenom = ClToolsString.RemplaceCaracteresSpeciaux(item.AttPrenom.Split(' ')[0]).ToUpper();
                       if (!String.IsNullOrEmpty(item.AttNoFWB) & item.AttNoFWB != null)
                       {
                         AttNoFWB = item.AttNoFWB;
@@ -546,7 +546,7 @@ namespace CylaNia
         ClMessage.AfficherMessageOKInformatif("RESULTAT \n \nIl y a " + intNbrEtudiants
                                             + " étudiant(s)  \n- " + intNbrEtudiantsANePasTraiterCarCheckes.ToString() + " étudiant(s) pas été traité(s) car \"Checké\" à ne pas traiter"
                                             + " \n- " + intNbrEtudiantsANePasTraiterCarDejaAvecUnNo.ToString() + " étudiant(s) ont déjà un no CF"
-                                            + " \n- " + intNbrEtudiantsDsAnneeSuperieure.ToString() + " étudiant(s) dont le no CF peut être récupéré dans l'année suivante" + AttMsgDBAnneeSupperieureAbsente
+                                            + " \n- " + intNbrEtudiantsDsAnneeSuperieure.ToString() + " étudiant(s) dont le no CF peut être récupéré dans l'année suivante" + AttMsgDBAnneeSuperieureAbsente
                                             + "\n- " + intNbrEtudiantsDsAnneeInferieure.ToString() + " étudiant(s) dont le no CF peut être récupéré dans l'année précédente" + AttMsgDBAnneeInferieureAbsente
                                             + "\n- " + intNbrEtudiantsARecupererCFAvecRN.ToString() + " étudiant(s) dont le no RN permettrait d'avoir un no CF"
                                             + " \n--- " + intNbrEtudiantsRecuperesCFAvecRN.ToString() + " étudiant(s) dont le no RN permet d'avoir un no CF"
@@ -694,17 +694,17 @@ namespace CylaNia
       ArrayList itemLstEtudiantATraiter = new ArrayList();
       MngWSRechercherEtudiants attServiceWebRecherche = new MngWSRechercherEtudiants();
       Int32 resultat = attServiceWebRecherche.RechercherEtudiants(itemLstEtudiantLu, itemLstEtudiantATraiter, dataRow_inout.Cells["AttNoRNNumerique"].Value.ToString(), "", "", null, "", "", false);
-      String nom = ClToolsString.RemplaceCaracteresSpecianx(dataRow_inout.Cells["AttNom"].Value.ToString().Trim()).ToUpper(); ;
+      String nom = ClToolsString.RemplaceCaracteresSpeciaux(dataRow_inout.Cells["AttNom"].Value.ToString().Trim()).ToUpper(); ;
       String prenom = dataRow_inout.Cells["AttPrenom"].Value.ToString().Trim();
-      String name = ClToolsString.RemplaceCaracteresSpecianx(prenom.Split(' ')[0]).ToUpper();
+      String name = ClToolsString.RemplaceCaracteresSpeciaux(prenom.Split(' ')[0]).ToUpper();
       if (resultat == 1)
       {
         ClEtudiant item = (ClEtudiant)itemLstEtudiantLu[0];
-        String itemNom = ClToolsString.RemplaceCaracteresSpecianx(item.AttNom.Trim()).ToUpper();
+        String itemNom = ClToolsString.RemplaceCaracteresSpeciaux(item.AttNom.Trim()).ToUpper();
         String itemPrenom = "";
         if (!string.IsNullOrEmpty(item.AttPrenom))
         {
-          itemPrenom = ClToolsString.RemplaceCaracteresSpecianx(item.AttPrenom.Split(' ')[0]).ToUpper();
+          itemPrenom = ClToolsString.RemplaceCaracteresSpeciaux(item.AttPrenom.Split(' ')[0]).ToUpper();
         }
 
         if (!String.IsNullOrEmpty(item.AttNoFWB) && item.AttNoFWB != null && nom == itemNom && name == itemPrenom)
@@ -863,8 +863,8 @@ namespace CylaNia
       Int32 intNbrEtudiantsSauves = 0;
 
       barreProgression.Value = 0;
-      Int32 intNbrEtudiantSuprBarreProgression = 0;
-      Int32 intNbrEtudiantSuprBarreProgression2 = 0;
+      Int32 intNbrEtudiantSurBarreProgression = 0;
+      Int32 intNbrEtudiantSurBarreProgression2 = 0;
       Int32 intStepProgressBar = (dataGridViewEtudiant.RowCount / 10);
       barreProgression.Maximum = dataGridViewEtudiant.RowCount;
 
@@ -887,13 +887,13 @@ namespace CylaNia
           }
         }
 
-        intNbrEtudiantSuprBarreProgression2++;
-        intNbrEtudiantSuprBarreProgression++;
+        intNbrEtudiantSurBarreProgression2++;
+        intNbrEtudiantSurBarreProgression++;
 
-        if (intNbrEtudiantSuprBarreProgression2 >= intStepProgressBar)
+        if (intNbrEtudiantSurBarreProgression2 >= intStepProgressBar)
         {
-          intNbrEtudiantSuprBarreProgression2 = 0;
-          barreProgression.Value = intNbrEtudiantSuprBarreProgression;
+          intNbrEtudiantSurBarreProgression2 = 0;
+          barreProgression.Value = intNbrEtudiantSurBarreProgression;
           barreProgression.Refresh();
         }
       }
@@ -918,8 +918,8 @@ namespace CylaNia
 
       String strListEtudiantsExcel = "";
       barreProgression.Value = 0;
-      Int32 intNbrEtudiantSuprBarreProgression = 0;
-      Int32 intNbrEtudiantSuprBarreProgression2 = 0;
+      Int32 intNbrEtudiantSurBarreProgression = 0;
+      Int32 intNbrEtudiantSurBarreProgression2 = 0;
       Int32 intStepProgressBar = (dataGridViewEtudiant.RowCount / 10);
       barreProgression.Maximum = dataGridViewEtudiant.RowCount;
 
@@ -960,13 +960,13 @@ namespace CylaNia
           }
         }
 
-        intNbrEtudiantSuprBarreProgression2++;
-        intNbrEtudiantSuprBarreProgression++;
+        intNbrEtudiantSurBarreProgression2++;
+        intNbrEtudiantSurBarreProgression++;
 
-        if (intNbrEtudiantSuprBarreProgression2 >= intStepProgressBar)
+        if (intNbrEtudiantSurBarreProgression2 >= intStepProgressBar)
         {
-          intNbrEtudiantSuprBarreProgression2 = 0;
-          barreProgression.Value = intNbrEtudiantSuprBarreProgression;
+          intNbrEtudiantSurBarreProgression2 = 0;
+          barreProgression.Value = intNbrEtudiantSurBarreProgression;
           barreProgression.Refresh();
         }
       }

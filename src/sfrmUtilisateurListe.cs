@@ -14,9 +14,9 @@ namespace CylaNia
 
         private Button btnRechercher;
 
-        private Label txtCritere;
+        private Label lblCritere;
 
-        private TextBox textBox1;
+        private TextBox txtCritere;
 
         private Label lblTri;
 
@@ -28,7 +28,7 @@ namespace CylaNia
 
         private ComboBox cboTri;
 
-        private ComboBox cblListe;
+        private ComboBox cboListe;
 
         public sfrmUtilisateurListe()
         {
@@ -81,14 +81,14 @@ namespace CylaNia
             components = new System.ComponentModel.Container();
             bindingSourceUtilisateur = new System.Windows.Forms.BindingSource(components);
             btnRechercher = new System.Windows.Forms.Button();
-            txtCritere = new System.Windows.Forms.Label();
-            textBox1 = new System.Windows.Forms.TextBox();
+            lblCritere = new System.Windows.Forms.Label();
+            txtCritere = new System.Windows.Forms.TextBox();
             lblTri = new System.Windows.Forms.Label();
             lblSousListe = new System.Windows.Forms.Label();
             lblListe = new System.Windows.Forms.Label();
             cboSousListe = new System.Windows.Forms.ComboBox();
             cboTri = new System.Windows.Forms.ComboBox();
-            cblListe = new System.Windows.Forms.ComboBox();
+            cboListe = new System.Windows.Forms.ComboBox();
             ((System.ComponentModel.ISupportInitialize)bindingSourceUtilisateur).BeginInit();
             SuspendLayout();
             btnRechercher.Location = new System.Drawing.Point(499, 36);
@@ -98,17 +98,17 @@ namespace CylaNia
             btnRechercher.Text = "Rechercher";
             btnRechercher.UseVisualStyleBackColor = true;
             btnRechercher.Click += new System.EventHandler(btnRechercher_Click);
-            txtCritere.AutoSize = true;
-            txtCritere.Location = new System.Drawing.Point(333, 38);
+            lblCritere.AutoSize = true;
+            lblCritere.Location = new System.Drawing.Point(333, 38);
+            lblCritere.Name = "lblCritere";
+            lblCritere.Size = new System.Drawing.Size(37, 13);
+            lblCritere.TabIndex = 17;
+            lblCritere.Text = "Critère";
+            txtCritere.Enabled = false;
+            txtCritere.Location = new System.Drawing.Point(371, 36);
             txtCritere.Name = "txtCritere";
-            txtCritere.Size = new System.Drawing.Size(37, 13);
-            txtCritere.TabIndex = 17;
-            txtCritere.Text = "Critère";
-            textBox1.Enabled = false;
-            textBox1.Location = new System.Drawing.Point(371, 36);
-            textBox1.Name = "textBox1";
-            textBox1.Size = new System.Drawing.Size(104, 20);
-            textBox1.TabIndex = 16;
+            txtCritere.Size = new System.Drawing.Size(104, 20);
+            txtCritere.TabIndex = 16;
             lblTri.AutoSize = true;
             lblTri.Location = new System.Drawing.Point(333, 13);
             lblTri.Name = "lblTri";
@@ -138,24 +138,24 @@ namespace CylaNia
             cboTri.Name = "cboTri";
             cboTri.Size = new System.Drawing.Size(104, 21);
             cboTri.TabIndex = 11;
-            cblListe.FormattingEnabled = true;
-            cblListe.Location = new System.Drawing.Point(76, 10);
-            cblListe.Name = "cblListe";
-            cblListe.Size = new System.Drawing.Size(251, 21);
-            cblListe.TabIndex = 10;
+            cboListe.FormattingEnabled = true;
+            cboListe.Location = new System.Drawing.Point(76, 10);
+            cboListe.Name = "cboListe";
+            cboListe.Size = new System.Drawing.Size(251, 21);
+            cboListe.TabIndex = 10;
             AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(686, 390);
             ControlBox = false;
             Controls.Add(btnRechercher);
+            Controls.Add(lblCritere);
             Controls.Add(txtCritere);
-            Controls.Add(textBox1);
             Controls.Add(lblTri);
             Controls.Add(lblSousListe);
             Controls.Add(lblListe);
             Controls.Add(cboSousListe);
             Controls.Add(cboTri);
-            Controls.Add(cblListe);
+            Controls.Add(cboListe);
             MaximizeBox = false;
             MinimizeBox = false;
             Name = "sfrmUtilisateurListe";
