@@ -435,7 +435,7 @@ namespace CylaNia
                 }
                 else
                 {
-                    valeurRetour = "B";
+                    valeurRetour = cstCodeTALNOREXBelgique;
                 }
                 return valeurRetour;
             }
@@ -859,7 +859,7 @@ namespace CylaNia
             // ================
             //  Commune naissance
             // ================
-            if (AttNaissancePaysCodeTalnorex=="B")
+            if (AttNaissancePaysCodeTalnorex == cstCodeTALNOREXBelgique)
             {
                 if (!String.IsNullOrEmpty(AttNaissanceCommuneCodeCF))
                 {
@@ -905,7 +905,7 @@ namespace CylaNia
             {
                 msgErreur_out = "Il manque la rue de l'adresse.  " + msgErreur_out;
             }
-            if (AttAdressePaysCodeTALNOREX=="B" && !String.IsNullOrEmpty(AttAdresseCP) && !String.IsNullOrEmpty(AttAdresseLocaliteCodeCF))
+            if (AttAdressePaysCodeTALNOREX == cstCodeTALNOREXBelgique && !String.IsNullOrEmpty(AttAdresseCP) && !String.IsNullOrEmpty(AttAdresseLocaliteCodeCF))
             {
                 adresseType.codePays = AttAdressePaysCodeCF;
                 adresseType.codePostal = AttAdresseCP; //sans tiret

@@ -20,7 +20,7 @@ namespace CylaNia
                     string strPath = clFichier.LectureValeurParamIni("CylaNia.ini", "[LOG]", "SIEL");
                     if (!string.IsNullOrEmpty(strPath))
                     { strPathLogSiel = strPath; }
-                    else { strPathLogSiel = Path.GetDirectoryName(ClDB.AttPathEtNomDB) + "\\LogSIEL"; }
+                    else { strPathLogSiel = Path.GetDirectoryName(ClDB.AttPathEtNomDB) + "\\" + cstReperLogSIEL; }
                 }
 
                 try
@@ -45,7 +45,7 @@ namespace CylaNia
                     string strPath = clFichier.LectureValeurParamIni("CylaNia.ini", "[LOG]", "RNBis");
                     if (!string.IsNullOrEmpty(strPath))
                     { strPathLogRNBis = strPath; }
-                    else { strPathLogRNBis = Path.GetDirectoryName(ClDB.AttPathEtNomDB) + "\\LogSIEL"; }
+                    else { strPathLogRNBis = Path.GetDirectoryName(ClDB.AttPathEtNomDB) + "\\" + cstReperLogRNbis; }
                 }
                 try
                 {

@@ -20,7 +20,7 @@ namespace CylaNia
             }
         }
 
-        public ArrayList ListerEtudiant(string strTypeTri_in = "Nom", bool blnRetirerNonInscrits_in = false,
+        public ArrayList ListerEtudiant(string strTypeTri_in = ClLibelle.cstElevesTriAlphabétique, bool blnRetirerNonInscrits_in = false,
             bool blnRetirerAvecNoFWB_in = false, bool blnRetirerAvecNoRNBelge_in = false, bool blnRetirerSansNoRNBelge_in = false, string strFiltreNom_in = "")
         {
             ArrayList listEtudOut = new ArrayList();
@@ -44,9 +44,9 @@ namespace CylaNia
             if (!string.IsNullOrEmpty(strFiltreNom_in))
                 strRequeteSQL = strRequeteSQL + " AND ([NomEtud] LIKE ? ) ";
 
-            if (strTypeTri_in == "Nom")
+            if (strTypeTri_in == ClLibelle.cstElevesTriAlphabétique)
                 strRequeteSQL = strRequeteSQL + " ORDER BY IdxEtud, [PréEtud] ";
-            else if (strTypeTri_in == "No étudiant")
+            else if (strTypeTri_in == ClLibelle.cstElevesTriNoEtudiant)
                 strRequeteSQL = strRequeteSQL + " ORDER BY Id_Etud ";
             else
                 strRequeteSQL = strRequeteSQL + " ORDER BY Id_Etud ";

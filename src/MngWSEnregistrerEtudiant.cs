@@ -23,7 +23,7 @@ namespace CylaNia
         {
             attSERVICE_TARGET_ADDRESS = "https://services-web.etnic.be/seps/enregistrerEtudiant/v1";
             // Si on est en acceptation / tq --> On revient à la banque de données tq et au WS acceptation
-            if (ClEcole.AttNomCertificatEtnicServeurSielDB == "services-web.tq.etnic.be")
+            if (ClEcole.AttNomCertificatEtnicServeurSielDB == ClCertificat.cstNomCertifEtnicDEV)
                 attSERVICE_TARGET_ADDRESS = "https://services-web.tq.etnic.be/seps/enregistrerEtudiant/v1";
             AttClientSEPSEnregistrerEtudiant = GetWSClientSEPSEnregistrerEtudiantWithCertificate(attSERVICE_TARGET_ADDRESS);
         }

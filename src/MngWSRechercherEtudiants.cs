@@ -34,7 +34,7 @@ namespace CylaNia
         public MngWSRechercherEtudiants()
         {
             attSERVICE_TARGET_ADDRESS = "https://services-web.etnic.be/seps/rechercheEtudiants/v1"; // PROD !
-            if (ClEcole.AttNomCertificatEtnicServeurSielDB == "services-web.tq.etnic.be")
+            if (ClEcole.AttNomCertificatEtnicServeurSielDB == ClCertificat.cstNomCertifEtnicDEV)
             {
                 attSERVICE_TARGET_ADDRESS = "https://services-web.tq.etnic.be/seps/rechercheEtudiants/v1"; // TQ
             }

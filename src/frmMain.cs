@@ -59,19 +59,19 @@ namespace CylaNia
                 }
             }
 
-            if (ClEcole.AttNomCertificatEtnicServeurSielDB == "services-web.tq.etnic.be" && ClEcole.AttNomCertificatEcoleClientSielDB == "ART000000000030")
+            if (ClEcole.AttNomCertificatEtnicServeurSielDB == ClCertificat.cstNomCertifEtnicDEV && ClEcole.AttNomCertificatEcoleClientSielDB == ClCertificat.cstNomCertifEcoleDEV)
             {
                 menuStrip.BackColor = System.Drawing.Color.LightGreen;
             }
 
-            if ((ClEcole.AttNomCertificatEtnicServeurSielDB == "services-web.tq.etnic.be" && ClEcole.AttNomCertificatEcoleClientSielDB != "ART000000000030") ||
-                                (ClEcole.AttNomCertificatEtnicServeurSielDB != "services-web.tq.etnic.be" && ClEcole.AttNomCertificatEcoleClientSielDB == "ART000000000030"))
+            if ((ClEcole.AttNomCertificatEtnicServeurSielDB == ClCertificat.cstNomCertifEtnicDEV && ClEcole.AttNomCertificatEcoleClientSielDB != ClCertificat.cstNomCertifEcoleDEV) ||
+                                (ClEcole.AttNomCertificatEtnicServeurSielDB != ClCertificat.cstNomCertifEtnicDEV && ClEcole.AttNomCertificatEcoleClientSielDB == ClCertificat.cstNomCertifEcoleDEV))
             {
                 menuStrip.BackColor = System.Drawing.Color.Blue;
                 MessageBox.Show("Incohérence Certificat - seulement 1 des 2 pour le DEV : " + ClEcole.AttNomCertificatEtnicServeurSielDB + "/" + ClEcole.AttNomCertificatEcoleClientSielDB);
             }
 
-            if (ClDebug.AttSignaleModeDebug && (ClEcole.AttNomCertificatEtnicServeurSielDB != "services-web.tq.etnic.be" && ClEcole.AttNomCertificatEcoleClientSielDB != "ART000000000030"))
+            if (ClDebug.AttSignaleModeDebug && (ClEcole.AttNomCertificatEtnicServeurSielDB != ClCertificat.cstNomCertifEtnicDEV && ClEcole.AttNomCertificatEcoleClientSielDB != ClCertificat.cstNomCertifEcoleDEV))
             {
                 menuStrip.BackColor = System.Drawing.Color.Red;
                 MessageBox.Show("Mode debug mais certif pas en DEV : " + ClEcole.AttNomCertificatEtnicServeurSielDB + "/" + ClEcole.AttNomCertificatEcoleClientSielDB);
@@ -82,7 +82,7 @@ namespace CylaNia
             {
                 if ((System.Environment.UserName == "Paul Martin") || (System.Environment.UserName == "Luc Bernard"))
                 {
-                    if (ClEcole.AttNomCertificatEtnicServeurSielDB != "services-web.tq.etnic.be" && ClEcole.AttNomCertificatEcoleClientSielDB != "ART000000000030")
+                    if (ClEcole.AttNomCertificatEtnicServeurSielDB != ClCertificat.cstNomCertifEtnicDEV && ClEcole.AttNomCertificatEcoleClientSielDB != ClCertificat.cstNomCertifEcoleDEV)
                     {
                         menuStrip.BackColor = System.Drawing.Color.Orange;
                         MessageBox.Show("Pas mode debug mais " + System.Environment.UserName + "/" + ClEcole.AttNomCertificatEtnicServeurSielDB + "/" + ClEcole.AttNomCertificatEcoleClientSielDB);

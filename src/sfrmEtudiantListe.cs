@@ -44,14 +44,14 @@ namespace CylaNia
 
     private void InitialiseCombo()
     {
-      cboListe.Items.Add("Elèves inscrits sans no FWB");
-      cboListe.Items.Add("Elèves inscrits sans no FWB et avec No RN");
-      cboListe.Items.Add("Elèves inscrits sans no FWB et sans No RN");
-      cboListe.Items.Add("Elèves inscrits");
-      cboListe.Items.Add("Elèves inscrits ou sans inscription");
+      cboListe.Items.Add(ClLibelle.cstElevesInscritsSansNoFWB);
+      cboListe.Items.Add(ClLibelle.cstElevesInscritsSansNoFWBAvecRN);
+      cboListe.Items.Add(ClLibelle.cstElevesInscritsSansNoFWBSansRN);
+      cboListe.Items.Add(ClLibelle.cstElevesInscritsALL);
+      cboListe.Items.Add(ClLibelle.cstElevesALL);
 
-      cboTri.Items.Add("Nom");
-      cboTri.Items.Add("No étudiant");
+      cboTri.Items.Add(ClLibelle.cstElevesTriAlphabétique);
+      cboTri.Items.Add(ClLibelle.cstElevesTriNoEtudiant);
 
       cboFiltre.Items.Add("Nom de famille (ou partie du nom avec '%')");
     }
@@ -292,7 +292,7 @@ namespace CylaNia
         switch (strStatut)
         {
           case cstStatutAEstimer:
-            DialogResult result1 = ClMessage.AfficherQuestion("\n\nVoulez-vous estimer cette ligne ?");
+            DialogResult result1 = ClMessage.AfficherQuestion(ClLibelle.cstQuestionAEstimer);
             if (result1 == DialogResult.Yes)
             {
               EstimerLigne(dataGridViewEtudiant.Rows[e.RowIndex],
@@ -313,7 +313,7 @@ namespace CylaNia
             {
               case "----sG":
               case "--eCsG":
-                DialogResult result2 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + "\n\nValidez-vous cette situation ?");
+                DialogResult result2 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + ClLibelle.cstQuestionAValiderNormal);
                 if (result2 == DialogResult.Yes)
                 {
                   string AttNoFWB = "";
@@ -336,22 +336,22 @@ namespace CylaNia
                       }
                     }
                   }
-                  PasserLignerAEnvoyerNormalement(dataGridViewEtudiant.Rows[e.RowIndex], AttNoFWB, false, "", true, "", "\n\nEtape Validation : C'est validé.  Veuiller utiliser un des boutons [Envoyer] pour l'envoi.");
+                  PasserLignerAEnvoyerNormalement(dataGridViewEtudiant.Rows[e.RowIndex], AttNoFWB, false, "", true, "", ClLibelle.cstEtapeValidation + "C'est validé.  Veuiller utiliser un des boutons [Envoyer] pour l'envoi.");
                   ClMessage.AfficherMessageOKInformatif(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString());
                 }
                 break;
               case "RNeCsG":
-                DialogResult result3 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + "\n\n" + ClMessage.MsgPreventionRNBis + "\n\nValidez-vous cette situation (RNBis) ?");
+                DialogResult result3 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + "\n\n" + ClMessage.MsgPreventionRNBis + ClLibelle.cstQuestionAValiderRNBis);
                 if (result3 == DialogResult.Yes)
                 {
-                  PasserLignerAEnvoyerRNBis(dataGridViewEtudiant.Rows[e.RowIndex], false, "", true, "", "\n\nEtape Validation : C'est validé.  Veuiller utiliser un des boutons [RNbis] pour l'envoi.");
+                  PasserLignerAEnvoyerRNBis(dataGridViewEtudiant.Rows[e.RowIndex], false, "", true, "", ClLibelle.cstEtapeValidation + "C'est validé.  Veuiller utiliser un des boutons [RNbis] pour l'envoi.");
                   ClMessage.AfficherMessageOKInformatif(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString());
                 }
                 break;
             }
             break;
           case cstStatutAEnvoyerNormalement:
-            DialogResult result4 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + "\n\nVoulez-vous envoyer/sauver cet étudiant ?");
+            DialogResult result4 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + ClLibelle.cstQuestionAEnvoyerSauverNormal);
             if (result4 == DialogResult.Yes)
             {
               ClEtudiant AttEtudiantLu = new ClEtudiant();
@@ -360,7 +360,7 @@ namespace CylaNia
             }
             break;
           case cstStatutAEnvoyerRNBis:
-            DialogResult result5 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + ClMessage.MsgPreventionRNBis + "\n\nVoulez-vous créer un RNbis pour cet étudiant ?");
+            DialogResult result5 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + ClMessage.MsgPreventionRNBis + ClLibelle.cstQuestionAEnvoyerSauverRNBIS);
             if (result5 == DialogResult.Yes)
             {
               ClEtudiant attEtudiantRnBis = new ClEtudiant();
@@ -391,11 +391,11 @@ namespace CylaNia
       {
         this.Cursor = Cursors.WaitCursor;
         Boolean blnSansInscription = true;
-        Boolean blnAvecInscription = !(cboListe.SelectedItem.ToString() == "Elèves inscrits");
-        Boolean blnExtraitNoFWBEmpty = (cboListe.SelectedItem.ToString() == "Elèves inscrits sans no FWB et avec No RN") ? true : false;
-        Boolean blnExtraitNoRNEmpty = (cboListe.SelectedItem.ToString() == "Elèves inscrits sans no FWB et sans No RN") ? true : false;
+        Boolean blnAvecInscription = !(cboListe.SelectedItem.ToString() == ClLibelle.cstElevesInscritsALL);
+        Boolean blnExtraitNoFWBEmpty = (cboListe.SelectedItem.ToString() == ClLibelle.cstElevesInscritsSansNoFWBAvecRN) ? true : false;
+        Boolean blnExtraitNoRNEmpty = (cboListe.SelectedItem.ToString() == ClLibelle.cstElevesInscritsSansNoFWBSansRN) ? true : false;
 
-        if (cboListe.SelectedItem.ToString() == "Elèves inscrits ou sans inscription")
+        if (cboListe.SelectedItem.ToString() == ClLibelle.cstElevesALL)
         {
           blnSansInscription = false;
           blnAvecInscription = false;
@@ -656,7 +656,7 @@ namespace CylaNia
           intNbrEtudiantsDsAnneeSuperieure_inout = intNbrEtudiantsDsAnneeSuperieure_inout + 1;
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, AttEtudiant.AttNoFWB, true, "----sG", false, "Etape Estimation : Son no CF est dans l'année suivante.  C'est prêt à être envoyé.");
+            PasserLignerAEnvoyerNormalement(dataRow_inout, AttEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Son no CF est dans l'année suivante.  C'est prêt à être envoyé.");
           }
         }
       }
@@ -677,7 +677,7 @@ namespace CylaNia
           intNbrEtudiantsDsAnneeInferieure_inout = intNbrEtudiantsDsAnneeInferieure_inout + 1;
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, AttEtudiant.AttNoFWB, true, "----sG", false, "Etape Estimation : Son no CF est dans l'année précédente.  C'est prêt à être envoyé.");
+            PasserLignerAEnvoyerNormalement(dataRow_inout, AttEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Son no CF est dans l'année précédente.  C'est prêt à être envoyé.");
           }
         }
       }
@@ -713,19 +713,19 @@ namespace CylaNia
           intNbrEtudiantsRecuperesCFAvecRN_inout = intNbrEtudiantsRecuperesCFAvecRN_inout + 1;
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, item.AttNoFWB, true, "----sG", false, "Etape Estimation : Le no CF a été retrouvé via WS.  C'est prêt à être envoyé/sauvé.");
+            PasserLignerAEnvoyerNormalement(dataRow_inout, item.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Le no CF a été retrouvé via WS.  C'est prêt à être envoyé/sauvé.");
           }
         }
         else if (nom == itemNom && name == itemPrenom)
         {
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, "", true, "--eCsG", false, "Etape Estimation : Le no CF n'a pas été retrouvé via WS (mais le no RN est valide), la CF devra créé un no CF.  C'est prêt à être envoyé.");
+            PasserLignerAEnvoyerNormalement(dataRow_inout, "", true, "--eCsG", false, ClLibelle.cstEtapeEstimation + "Le no CF n'a pas été retrouvé via WS (mais le no RN est valide), la CF devra créé un no CF.  C'est prêt à être envoyé.");
           }
         }
         else if (blnEstimation_in)
         {
-          string resultMessage = "Etape Estimation : Le nom et le prénom du RN [" + itemNom + " " + itemPrenom + "(" + item.AttPrenom + ")] ne correspondent pas au nom et au prénom de TALNOREX [" + nom + " " + name + " (" + prenom + ")] Veuillez valider.";
+          string resultMessage = ClLibelle.cstEtapeEstimation + "Le nom et le prénom du RN [" + itemNom + " " + itemPrenom + "(" + item.AttPrenom + ")] ne correspondent pas au nom et au prénom de TALNOREX [" + nom + " " + name + " (" + prenom + ")] Veuillez valider.";
           if (item.AttNoRN != "" && item.AttNoFWB == "")
           {
             ArrayList itemLstEtudiantLue = new ArrayList();
@@ -753,7 +753,7 @@ namespace CylaNia
       {
         if (blnEstimation_in)
         {
-          PasserLignerEnErreur(dataRow_inout, true, "ERREUR", false, "Etape Estimation : Le RN n'a pas été retrouvé via WS.  Le No RN est sûrement incorrecte ?  A corriger dans la fiche de l'étudiant");
+          PasserLignerEnErreur(dataRow_inout, true, "ERREUR", false, ClLibelle.cstEtapeEstimation + "Le RN n'a pas été retrouvé via WS.  Le No RN est sûrement incorrecte ?  A corriger dans la fiche de l'étudiant");
         }
       }
 
@@ -812,14 +812,14 @@ namespace CylaNia
           blnPersonneTrouvee = true;
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, attEtudiant.AttNoFWB, true, "----sG", false, "Etape Estimation : Le no CF et logiquement le no RN ont été retrouvés via WS.  C'est prêt à être sauvé.", "", attEtudiant.AttNoRN);
+            PasserLignerAEnvoyerNormalement(dataRow_inout, attEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Le no CF et logiquement le no RN ont été retrouvés via WS.  C'est prêt à être sauvé.", "", attEtudiant.AttNoRN);
           }
         }
         else if (blnEstimation_in)
         {
           dataRow_inout.Cells["AttNoRN"].Value = attEtudiant.AttNoRN;
           dataRow_inout.Cells["AttNoRNNumerique"].Value = attEtudiant.AttNoRNNumerique;
-          PasserLignerAEnvoyerNormalement(dataRow_inout, "", true, "--eCsG", false, "Etape Estimation : Le RN a été retrouvé via WS mais la CF devra créé un no CF.  C'est prêt à être envoyé.");
+          PasserLignerAEnvoyerNormalement(dataRow_inout, "", true, "--eCsG", false, ClLibelle.cstEtapeEstimation + "Le RN a été retrouvé via WS mais la CF devra créé un no CF.  C'est prêt à être envoyé.");
         }
       }
       else if (resultat > 1)
@@ -831,7 +831,7 @@ namespace CylaNia
                                       + " (" + naissanceString + "/" + dataRow_inout.Cells["AttSexe"].Value.ToString() + "). "
                                       + "Veuillez remplir le no RN pour cette personne.";
 
-          PasserLignerEnErreur(dataRow_inout, true, "RN-MULTIPLE", false, "Etape Estimation : " + strResultMessage);
+          PasserLignerEnErreur(dataRow_inout, true, "RN-MULTIPLE", false, ClLibelle.cstEtapeEstimation + strResultMessage);
         }
       }
       else
@@ -843,7 +843,7 @@ namespace CylaNia
                                      + dataRow_inout.Cells["AttNom"].Value.ToString() + " " + dataRow_inout.Cells["AttPrenom"].Value.ToString()
                                      + " (" + naissanceString + "/" + dataRow_inout.Cells["AttSexe"].Value.ToString() + "). "
                                      + "Corrigez la fiche client ou envisagez la création d'un RNbis si vous êtes habilités pour cela.";
-          PasserLignerAValiderRnBis(dataRow_inout, "RNeCsG", "Etape Estimation : " + strResultMessage);
+          PasserLignerAValiderRnBis(dataRow_inout, "RNeCsG", ClLibelle.cstEtapeEstimation + strResultMessage);
         }
       }
 
@@ -853,7 +853,7 @@ namespace CylaNia
     private void GererRechercheImpossible(DataGridViewRow dataRow_inout)
     {
       string strResultMessage = "La fiche client est incomplète, on ne peut faire une recherche au RN.  Dans ce qui suit, il manque le nom et/ou le prénom et/ou la date de naissance " + dataRow_inout.Cells["AttNom"].Value.ToString() + " " + dataRow_inout.Cells["AttPrenom"].Value.ToString() + " (" + dataRow_inout.Cells["AttNaissanceDateFormatString"].Value.ToString() + "/" + dataRow_inout.Cells["AttSexe"].Value.ToString() + "). Veuillez compléter cette personne.";
-      PasserLignerEnErreur(dataRow_inout, true, "ERREUR", false, "Etape Estimation : " + strResultMessage);
+      PasserLignerEnErreur(dataRow_inout, true, "ERREUR", false, ClLibelle.cstEtapeEstimation + strResultMessage);
     }
 
     private void SauverLesNoCFNormal(object sender, EventArgs e, Boolean blnAfficherResultat_in)
@@ -1096,7 +1096,7 @@ namespace CylaNia
                             "",
                             true,
                             "",
-                            "\n\nEtape Envoie/Sauvegarde : C'est envoyé/sauvé.");
+                            ClLibelle.cstEtapeEnvoiSauvegarde + "C'est envoyé/sauvé.");
         }
         else
         {
@@ -1106,7 +1106,7 @@ namespace CylaNia
                              "",
                              true,
                              "",
-                             "\n\nEtape Envoie/Sauvegarde : " + strResultat);
+                             ClLibelle.cstEtapeEnvoiSauvegarde + strResultat);
         }
 
         return blnSauvegarde;
