@@ -79,12 +79,12 @@ namespace CylaNia
                 reg = new Regex(@"\d+");
                 if (AttPathEtNomDB.Length >= 12)
                 {
-                    string a;
-                    a = AttPathEtNomDB.Substring(AttPathEtNomDB.Length - 10, 2);
-                    if (reg.IsMatch(a))
+                    string strAnnee;
+                    strAnnee = AttPathEtNomDB.Substring(AttPathEtNomDB.Length - 10, 2);
+                    if (reg.IsMatch(strAnnee))
                     {
                         int intAnnee;
-                        intAnnee = int.Parse(a);
+                        intAnnee = int.Parse(strAnnee);
                         return "20" + intAnnee.ToString("00");
                     }
                     else
@@ -103,12 +103,12 @@ namespace CylaNia
                 reg = new Regex(@"\d+");
                 if (AttPathEtNomDB.Length >= 12)
                 {
-                    string a;
-                    a = AttPathEtNomDB.Substring(AttPathEtNomDB.Length - 10, 2);
-                    if (reg.IsMatch(a))
+                    string strAnnee;
+                    strAnnee = AttPathEtNomDB.Substring(AttPathEtNomDB.Length - 10, 2);
+                    if (reg.IsMatch(strAnnee))
                     {
                         int intAnnee;
-                        intAnnee = int.Parse(a);
+                        intAnnee = int.Parse(strAnnee);
                         intAnnee += 1;
                         return "20" + intAnnee.ToString("00");
                     }

@@ -43,8 +43,7 @@ namespace CylaNia
             if (!string.IsNullOrEmpty(strAModifier))
             {
                 string strRegexPattern = "[^0-9]";
-                string strAModifierAmodif = Regex.Replace(strAModifier, strRegexPattern, "");
-                return strAModifierAmodif;
+                return Regex.Replace(strAModifier, strRegexPattern, "");
             }
             else
             { return ""; }

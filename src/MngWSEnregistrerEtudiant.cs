@@ -47,9 +47,6 @@ namespace CylaNia
 
             EnregistrerEtudiantRequeteType enregRequete = new EnregistrerEtudiantRequeteType();
 
-            ItemsChoiceType[] enregistrerEtudiant_enregistrerEtudiant2Items = new ItemsChoiceType[0]; 
-            object[] enregistrerEtudiant_enregistrerEtudiant2Items1 = new object[0]; 
-
             // Déclaration des données en entrée 
             // Si le N° RN est fourni, c'est simple, pas besoin de valider / remplir les détails de l'étudiant
             if (!string.IsNullOrEmpty(etuAEnregistrer_inout.AttNoRN))
@@ -218,8 +215,7 @@ namespace CylaNia
         // Méthode pour obtenir le proxy du service avec les certificats
         public SEPSEnregistrerEtudiantV1PortTypeClient GetWSClientSEPSEnregistrerEtudiantWithCertificate(string targetAddress_in)
         {
-            CustomBinding binding = new CustomBinding();
-            binding = InitialiserBinding(targetAddress_in);
+            CustomBinding binding = InitialiserBinding(targetAddress_in);
             EndpointAddress endpointAddress = new EndpointAddress(new Uri(targetAddress_in));
             // serviceClient is a service proxy used to access to WebService SEPSEnregistrerEtudiant
             SEPSEnregistrerEtudiantV1PortTypeClient serviceClient = new SEPSEnregistrerEtudiantV1PortTypeClient(binding, endpointAddress);

@@ -13,7 +13,7 @@ namespace CylaNia
             //=== Header ===
             strNomDb = strNomDB_in;
 
-            lblVersion.Text = "No version : " + System.Windows.Forms.Application.ProductVersion.ToString();
+            lblVersion.Text = "No version : " + Application.ProductVersion;
             this.lblDB.Text = strNomDB_in;
         }
 

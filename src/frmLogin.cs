@@ -17,7 +17,7 @@ InitialiseControl();
 private void InitialiseControl()
 {
 txtLogin.Text = Environment.UserName;
-lblVersion.Text = "No version : " + Application.ProductVersion.ToString();
+lblVersion.Text = "No version : " + Application.ProductVersion;
 
 /**/ string messageErreur = "";
 /**/ btnEntrer.Enabled = true;

@@ -799,9 +799,9 @@ namespace CylaNia
           {
             foreach (ClEtudiant attEtudiant2 in itemAtEtudiantLu2)
             {
-              if (attEtudiant2.AttNoFWB != null && !String.IsNullOrEmpty(attEtudiant2.AttNoFWB.ToString()))
+              if (attEtudiant2.AttNoFWB != null && !String.IsNullOrEmpty(attEtudiant2.AttNoFWB))
               {
-                attEtudiant.AttNoFWB = attEtudiant2.AttNoFWB.ToString();
+                attEtudiant.AttNoFWB = attEtudiant2.AttNoFWB;
               }
             }
           }
