@@ -165,7 +165,7 @@ namespace CylaNia
             this.menuToolStripInsertionNoCF.Name = "menuToolStripInsertionNoCF";
             this.menuToolStripInsertionNoCF.Size = new System.Drawing.Size(212, 22);
             this.menuToolStripInsertionNoCF.Text = "Forcer introduction no CF";
-            this.menuToolStripInsertionNoCF.Click += new System.EventHandler(this.forcerIntroductionNoCFToolStripMenuItem_Click);
+            this.menuToolStripInsertionNoCF.Click += new System.EventHandler(this.menuToolStripInsertionNoCF_Click);
             // 
             // menuToolStripQuitterModeDebug
             // 

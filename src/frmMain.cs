@@ -259,7 +259,7 @@ namespace CylaNia
             frmAOuvrir.ShowDialog();
         }
 
-        private void forcerIntroductionNoCFToolStripMenuItem_Click(object sender, EventArgs e)
+        private void menuToolStripInsertionNoCF_Click(object sender, EventArgs e)
         {
             frmEtudiantUpdate frmAOuvrir = new frmEtudiantUpdate(ClDB.AttPathEtNomDB, "CF");
             frmAOuvrir.ShowDialog();

@@ -178,7 +178,7 @@ namespace CylaNia
     {
       foreach (DataGridViewRow trLEtudiant in dataGridViewEtudiant.Rows)
       {
-        PasserLignerAEstimer(trLEtudiant);
+        PasserLigneAEstimer(trLEtudiant);
       }
     }
 
@@ -186,7 +186,7 @@ namespace CylaNia
     {
       foreach (DataGridViewRow trLEtudiant in dataGridViewEtudiant.Rows)
       {
-        PasserLignerANePasEstimer(trLEtudiant);
+        PasserLigneANePasEstimer(trLEtudiant);
       }
     }
 
@@ -199,11 +199,11 @@ namespace CylaNia
         intNbr++;
         if (intNbr <= 10)
         {
-          PasserLignerAEstimer(trLEtudiant);
+          PasserLigneAEstimer(trLEtudiant);
         }
         else
         {
-          PasserLignerANePasEstimer(trLEtudiant);
+          PasserLigneANePasEstimer(trLEtudiant);
         }
       }
     }
@@ -217,11 +217,11 @@ namespace CylaNia
         intNbr++;
         if (intNbr <= 50)
         {
-          PasserLignerAEstimer(trLEtudiant);
+          PasserLigneAEstimer(trLEtudiant);
         }
         else
         {
-          PasserLignerANePasEstimer(trLEtudiant);
+          PasserLigneANePasEstimer(trLEtudiant);
         }
       }
     }
@@ -268,11 +268,11 @@ namespace CylaNia
             }
           }
 
-          PasserLignerANePasEstimer(dataGridViewEtudiant.Rows[e.RowIndex]);
+          PasserLigneANePasEstimer(dataGridViewEtudiant.Rows[e.RowIndex]);
         }
         else
         {
-          PasserLignerAEstimer(dataGridViewEtudiant.Rows[e.RowIndex]);
+          PasserLigneAEstimer(dataGridViewEtudiant.Rows[e.RowIndex]);
         }
       }
 
@@ -316,7 +316,7 @@ namespace CylaNia
                 DialogResult result2 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + ClLibelle.cstQuestionAValiderNormal);
                 if (result2 == DialogResult.Yes)
                 {
-                  string AttNoFWB = "";
+                  string strNoFWB = "";
                   if (dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttNoFWB"].Value.ToString() == "")
                   {
                     ArrayList itemLstEtudiantLu = new ArrayList();
@@ -332,11 +332,11 @@ namespace CylaNia
                       String rnPrenom = ClToolsString.RemplaceCaracteresSpeciaux(item.AttPrenom.Split(' ')[0]).ToUpper();
                       if (!String.IsNullOrEmpty(item.AttNoFWB) & item.AttNoFWB != null)
                       {
-                        AttNoFWB = item.AttNoFWB;
+                        strNoFWB = item.AttNoFWB;
                       }
                     }
                   }
-                  PasserLignerAEnvoyerNormalement(dataGridViewEtudiant.Rows[e.RowIndex], AttNoFWB, false, "", true, "", ClLibelle.cstEtapeValidation + "C'est validé.  Veuiller utiliser un des boutons [Envoyer] pour l'envoi.");
+                  PasserLigneAEnvoyerNormalement(dataGridViewEtudiant.Rows[e.RowIndex], strNoFWB, false, "", true, "", ClLibelle.cstEtapeValidation + "C'est validé.  Veuiller utiliser un des boutons [Envoyer] pour l'envoi.");
                   ClMessage.AfficherMessageOKInformatif(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString());
                 }
                 break;
@@ -344,7 +344,7 @@ namespace CylaNia
                 DialogResult result3 = ClMessage.AfficherQuestion(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString() + "\n\n" + ClMessage.MsgPreventionRNBis + ClLibelle.cstQuestionAValiderRNBis);
                 if (result3 == DialogResult.Yes)
                 {
-                  PasserLignerAEnvoyerRNBis(dataGridViewEtudiant.Rows[e.RowIndex], false, "", true, "", ClLibelle.cstEtapeValidation + "C'est validé.  Veuiller utiliser un des boutons [RNbis] pour l'envoi.");
+                  PasserLigneAEnvoyerRNBis(dataGridViewEtudiant.Rows[e.RowIndex], false, "", true, "", ClLibelle.cstEtapeValidation + "C'est validé.  Veuiller utiliser un des boutons [RNbis] pour l'envoi.");
                   ClMessage.AfficherMessageOKInformatif(dataGridViewEtudiant.Rows[e.RowIndex].Cells["AttMessageEcran"].Value.ToString());
                 }
                 break;
@@ -588,7 +588,7 @@ namespace CylaNia
       else if (!String.IsNullOrEmpty(dataRow_in.Cells["AttNoFWB"].Value.ToString()))
       {
         intNbrEtudiantsANePasTraiterCarDejaAvecUnNo_in = intNbrEtudiantsANePasTraiterCarDejaAvecUnNo_in + 1;
-        PasserLignerANePasEstimer(dataRow_in, " (l'étudiant a déjà un no CF)");
+        PasserLigneANePasEstimer(dataRow_in, " (l'étudiant a déjà un no CF)");
       }
       else
       {
@@ -656,7 +656,7 @@ namespace CylaNia
           intNbrEtudiantsDsAnneeSuperieure_inout = intNbrEtudiantsDsAnneeSuperieure_inout + 1;
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, AttEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Son no CF est dans l'année suivante.  C'est prêt à être envoyé.");
+            PasserLigneAEnvoyerNormalement(dataRow_inout, AttEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Son no CF est dans l'année suivante.  C'est prêt à être envoyé.");
           }
         }
       }
@@ -677,7 +677,7 @@ namespace CylaNia
           intNbrEtudiantsDsAnneeInferieure_inout = intNbrEtudiantsDsAnneeInferieure_inout + 1;
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, AttEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Son no CF est dans l'année précédente.  C'est prêt à être envoyé.");
+            PasserLigneAEnvoyerNormalement(dataRow_inout, AttEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Son no CF est dans l'année précédente.  C'est prêt à être envoyé.");
           }
         }
       }
@@ -696,7 +696,7 @@ namespace CylaNia
       Int32 resultat = attServiceWebRecherche.RechercherEtudiants(itemLstEtudiantLu, itemLstEtudiantATraiter, dataRow_inout.Cells["AttNoRNNumerique"].Value.ToString(), "", "", null, "", "", false);
       String nom = ClToolsString.RemplaceCaracteresSpeciaux(dataRow_inout.Cells["AttNom"].Value.ToString().Trim()).ToUpper(); ;
       String prenom = dataRow_inout.Cells["AttPrenom"].Value.ToString().Trim();
-      String name = ClToolsString.RemplaceCaracteresSpeciaux(prenom.Split(' ')[0]).ToUpper();
+      String premierPrenom = ClToolsString.RemplaceCaracteresSpeciaux(prenom.Split(' ')[0]).ToUpper();
       if (resultat == 1)
       {
         ClEtudiant item = (ClEtudiant)itemLstEtudiantLu[0];
@@ -707,25 +707,25 @@ namespace CylaNia
           itemPrenom = ClToolsString.RemplaceCaracteresSpeciaux(item.AttPrenom.Split(' ')[0]).ToUpper();
         }
 
-        if (!String.IsNullOrEmpty(item.AttNoFWB) && item.AttNoFWB != null && nom == itemNom && name == itemPrenom)
+        if (!String.IsNullOrEmpty(item.AttNoFWB) && item.AttNoFWB != null && nom == itemNom && premierPrenom == itemPrenom)
         {
           blnPersonneTrouvee = true;
           intNbrEtudiantsRecuperesCFAvecRN_inout = intNbrEtudiantsRecuperesCFAvecRN_inout + 1;
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, item.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Le no CF a été retrouvé via WS.  C'est prêt à être envoyé/sauvé.");
+            PasserLigneAEnvoyerNormalement(dataRow_inout, item.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Le no CF a été retrouvé via WS.  C'est prêt à être envoyé/sauvé.");
           }
         }
-        else if (nom == itemNom && name == itemPrenom)
+        else if (nom == itemNom && premierPrenom == itemPrenom)
         {
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, "", true, "--eCsG", false, ClLibelle.cstEtapeEstimation + "Le no CF n'a pas été retrouvé via WS (mais le no RN est valide), la CF devra créé un no CF.  C'est prêt à être envoyé.");
+            PasserLigneAEnvoyerNormalement(dataRow_inout, "", true, "--eCsG", false, ClLibelle.cstEtapeEstimation + "Le no CF n'a pas été retrouvé via WS (mais le no RN est valide), la CF devra créé un no CF.  C'est prêt à être envoyé.");
           }
         }
         else if (blnEstimation_in)
         {
-          string resultMessage = ClLibelle.cstEtapeEstimation + "Le nom et le prénom du RN [" + itemNom + " " + itemPrenom + "(" + item.AttPrenom + ")] ne correspondent pas au nom et au prénom de TALNOREX [" + nom + " " + name + " (" + prenom + ")] Veuillez valider.";
+          string resultMessage = ClLibelle.cstEtapeEstimation + "Le nom et le prénom du RN [" + itemNom + " " + itemPrenom + "(" + item.AttPrenom + ")] ne correspondent pas au nom et au prénom de TALNOREX [" + nom + " " + premierPrenom + " (" + prenom + ")] Veuillez valider.";
           if (item.AttNoRN != "" && item.AttNoFWB == "")
           {
             ArrayList itemLstEtudiantLue = new ArrayList();
@@ -741,11 +741,11 @@ namespace CylaNia
 
           if (!String.IsNullOrEmpty(item.AttNoRN) && !String.IsNullOrEmpty(item.AttNoFWB))
           {
-            PasserLignerAValiderNormalement(dataRow_inout, "----sG", resultMessage);
+            PasserLigneAValiderNormalement(dataRow_inout, "----sG", resultMessage);
           }
           else
           {
-            PasserLignerAValiderNormalement(dataRow_inout, "--eCsG", resultMessage);
+            PasserLigneAValiderNormalement(dataRow_inout, "--eCsG", resultMessage);
           }
         }
       }
@@ -753,7 +753,7 @@ namespace CylaNia
       {
         if (blnEstimation_in)
         {
-          PasserLignerEnErreur(dataRow_inout, true, "ERREUR", false, ClLibelle.cstEtapeEstimation + "Le RN n'a pas été retrouvé via WS.  Le No RN est sûrement incorrecte ?  A corriger dans la fiche de l'étudiant");
+          PasserLigneEnErreur(dataRow_inout, true, "ERREUR", false, ClLibelle.cstEtapeEstimation + "Le RN n'a pas été retrouvé via WS.  Le No RN est sûrement incorrecte ?  A corriger dans la fiche de l'étudiant");
         }
       }
 
@@ -812,14 +812,14 @@ namespace CylaNia
           blnPersonneTrouvee = true;
           if (blnEstimation_in)
           {
-            PasserLignerAEnvoyerNormalement(dataRow_inout, attEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Le no CF et logiquement le no RN ont été retrouvés via WS.  C'est prêt à être sauvé.", "", attEtudiant.AttNoRN);
+            PasserLigneAEnvoyerNormalement(dataRow_inout, attEtudiant.AttNoFWB, true, "----sG", false, ClLibelle.cstEtapeEstimation + "Le no CF et logiquement le no RN ont été retrouvés via WS.  C'est prêt à être sauvé.", "", attEtudiant.AttNoRN);
           }
         }
         else if (blnEstimation_in)
         {
           dataRow_inout.Cells["AttNoRN"].Value = attEtudiant.AttNoRN;
           dataRow_inout.Cells["AttNoRNNumerique"].Value = attEtudiant.AttNoRNNumerique;
-          PasserLignerAEnvoyerNormalement(dataRow_inout, "", true, "--eCsG", false, ClLibelle.cstEtapeEstimation + "Le RN a été retrouvé via WS mais la CF devra créé un no CF.  C'est prêt à être envoyé.");
+          PasserLigneAEnvoyerNormalement(dataRow_inout, "", true, "--eCsG", false, ClLibelle.cstEtapeEstimation + "Le RN a été retrouvé via WS mais la CF devra créé un no CF.  C'est prêt à être envoyé.");
         }
       }
       else if (resultat > 1)
@@ -831,7 +831,7 @@ namespace CylaNia
                                       + " (" + naissanceString + "/" + dataRow_inout.Cells["AttSexe"].Value.ToString() + "). "
                                       + "Veuillez remplir le no RN pour cette personne.";
 
-          PasserLignerEnErreur(dataRow_inout, true, "RN-MULTIPLE", false, ClLibelle.cstEtapeEstimation + strResultMessage);
+          PasserLigneEnErreur(dataRow_inout, true, "RN-MULTIPLE", false, ClLibelle.cstEtapeEstimation + strResultMessage);
         }
       }
       else
@@ -843,7 +843,7 @@ namespace CylaNia
                                      + dataRow_inout.Cells["AttNom"].Value.ToString() + " " + dataRow_inout.Cells["AttPrenom"].Value.ToString()
                                      + " (" + naissanceString + "/" + dataRow_inout.Cells["AttSexe"].Value.ToString() + "). "
                                      + "Corrigez la fiche client ou envisagez la création d'un RNbis si vous êtes habilités pour cela.";
-          PasserLignerAValiderRnBis(dataRow_inout, "RNeCsG", ClLibelle.cstEtapeEstimation + strResultMessage);
+          PasserLigneAValiderRnBis(dataRow_inout, "RNeCsG", ClLibelle.cstEtapeEstimation + strResultMessage);
         }
       }
 
@@ -853,7 +853,7 @@ namespace CylaNia
     private void GererRechercheImpossible(DataGridViewRow dataRow_inout)
     {
       string strResultMessage = "La fiche client est incomplète, on ne peut faire une recherche au RN.  Dans ce qui suit, il manque le nom et/ou le prénom et/ou la date de naissance " + dataRow_inout.Cells["AttNom"].Value.ToString() + " " + dataRow_inout.Cells["AttPrenom"].Value.ToString() + " (" + dataRow_inout.Cells["AttNaissanceDateFormatString"].Value.ToString() + "/" + dataRow_inout.Cells["AttSexe"].Value.ToString() + "). Veuillez compléter cette personne.";
-      PasserLignerEnErreur(dataRow_inout, true, "ERREUR", false, ClLibelle.cstEtapeEstimation + strResultMessage);
+      PasserLigneEnErreur(dataRow_inout, true, "ERREUR", false, ClLibelle.cstEtapeEstimation + strResultMessage);
     }
 
     private void SauverLesNoCFNormal(object sender, EventArgs e, Boolean blnAfficherResultat_in)
@@ -1090,7 +1090,7 @@ namespace CylaNia
 
         if (blnSauvegarde)
         {
-          PasserLignerEnSauve(
+          PasserLigneEnSauve(
                             dataRow_in,
                             true,
                             "",
@@ -1100,7 +1100,7 @@ namespace CylaNia
         }
         else
         {
-          PasserLignerEnErreur(
+          PasserLigneEnErreur(
                              dataRow_in,
                              true,
                              "",
@@ -1120,7 +1120,7 @@ namespace CylaNia
     #endregion
 
     #region Gestion des statuts
-    private void PasserLignerANePasEstimer(DataGridViewRow row_in, String strComplementMessage = "")
+    private void PasserLigneANePasEstimer(DataGridViewRow row_in, String strComplementMessage = "")
     {
       if (!row_in.IsNewRow)
       {
@@ -1133,7 +1133,7 @@ namespace CylaNia
       }
     }
 
-    private void PasserLignerAEstimer(DataGridViewRow row_in)
+    private void PasserLigneAEstimer(DataGridViewRow row_in)
     {
       if (!row_in.IsNewRow)
       {
@@ -1146,7 +1146,7 @@ namespace CylaNia
       }
     }
 
-    private void PasserLignerAValiderNormalement(DataGridViewRow row_in, String strMessageTechnique_in, String strMessageEcran_in)
+    private void PasserLigneAValiderNormalement(DataGridViewRow row_in, String strMessageTechnique_in, String strMessageEcran_in)
     {
       if (!row_in.IsNewRow)
       {
@@ -1161,7 +1161,7 @@ namespace CylaNia
       }
     }
 
-    private void PasserLignerAValiderRnBis(DataGridViewRow row_in, String strMessageTechnique_in, String strMessageEcran_in)
+    private void PasserLigneAValiderRnBis(DataGridViewRow row_in, String strMessageTechnique_in, String strMessageEcran_in)
     {
       if (!row_in.IsNewRow)
       {
@@ -1176,7 +1176,7 @@ namespace CylaNia
       }
     }
 
-    private void PasserLignerAEnvoyerNormalement(DataGridViewRow row_in, String strNoFWB_in, Boolean blnModifierMessageTechnique, String strMessageTechnique_in, Boolean blnAjouterAuMessageEcran_in, String strMessageEcranDebut_in, String strMessageEcranFin_in = "", String strNoRN_in = "")
+    private void PasserLigneAEnvoyerNormalement(DataGridViewRow row_in, String strNoFWB_in, Boolean blnModifierMessageTechnique, String strMessageTechnique_in, Boolean blnAjouterAuMessageEcran_in, String strMessageEcranDebut_in, String strMessageEcranFin_in = "", String strNoRN_in = "")
     {
       if (!row_in.IsNewRow)
       {
@@ -1213,7 +1213,7 @@ namespace CylaNia
       }
     }
 
-    private void PasserLignerAEnvoyerRNBis(DataGridViewRow row_in, Boolean blnModifierMessageTechnique, String strMessageTechnique_in, Boolean blnAjouterAuMessageEcran_in, String strMessageEcranDebut_in, String strMessageEcranFin_in = "")
+    private void PasserLigneAEnvoyerRNBis(DataGridViewRow row_in, Boolean blnModifierMessageTechnique, String strMessageTechnique_in, Boolean blnAjouterAuMessageEcran_in, String strMessageEcranDebut_in, String strMessageEcranFin_in = "")
     {
       if (!row_in.IsNewRow)
       {
@@ -1236,7 +1236,7 @@ namespace CylaNia
       }
     }
 
-    private void PasserLignerEnErreur(DataGridViewRow row_in, Boolean blnModifierMessageTechnique, String strMessageTechnique_in, Boolean blnAjouterAuMessageEcran_in, String strMessageEcranDebut_in, String strMessageEcranFin_in = "")
+    private void PasserLigneEnErreur(DataGridViewRow row_in, Boolean blnModifierMessageTechnique, String strMessageTechnique_in, Boolean blnAjouterAuMessageEcran_in, String strMessageEcranDebut_in, String strMessageEcranFin_in = "")
     {
       if (!row_in.IsNewRow)
       {
@@ -1259,7 +1259,7 @@ namespace CylaNia
       }
     }
 
-    private void PasserLignerEnSauve(DataGridViewRow row_in, Boolean blnModifierMessageTechnique, String strMessageTechnique_in, Boolean blnAjouterAuMessageEcran_in, String strMessageEcranDebut_in, String strMessageEcranFin_in = "")
+    private void PasserLigneEnSauve(DataGridViewRow row_in, Boolean blnModifierMessageTechnique, String strMessageTechnique_in, Boolean blnAjouterAuMessageEcran_in, String strMessageEcranDebut_in, String strMessageEcranFin_in = "")
     {
       if (!row_in.IsNewRow)
       {
