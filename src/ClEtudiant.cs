@@ -1032,22 +1032,9 @@ namespace CylaNia
         /// Valider un RN bis
         /// </summary>
         public static bool ValiderRNBisAvecModulo(string rnBis)
-        {            // 1) Longueur et format numérique
-            if (rnBis.Length != 11 || !long.TryParse(rnBis, out _))
-            {
-                return false;
-            }
-
-            // Diviser le NISS en partie base et clé de contrôle
-            long partieBase = long.Parse(rnBis.Substring(0, 9));
-            int cleFournie = int.Parse(rnBis.Substring(9, 2));
-
-            // Calculer le reste et la clé de contrôle attendue (né à partir de 2000 : avec un 2 devant la partie base)
-            int reste = (int)(partieBase % 97);
-            int cleAttendue = 97 - reste;
-
-            return cleAttendue == cleFournie || 97 - (int)((2000000000 + partieBase) % 97) == cleFournie;
-
+        {
+            // Même clé de contrôle modulo 97 qu'un RN normal
+            return ValiderRNNormalAvecModulo(rnBis);
         }
 
         /// <summary>
