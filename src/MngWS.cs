@@ -41,7 +41,6 @@ namespace CylaNia
             securityBindingElement.EnableUnsecuredResponse = true;
             binding.Elements.Add(securityBindingElement);
             binding.Elements.Add(new HttpsTransportBindingElement());
-            EndpointAddress endpointAddress = new EndpointAddress(new Uri(targetAddress_in));
             return binding;
         }
     }
