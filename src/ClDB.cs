@@ -76,7 +76,7 @@ namespace CylaNia
             get
             {
                 Regex reg;
-                reg = new Regex(@"\d+");
+                reg = new Regex(@"^\d+$");
                 if (AttPathEtNomDB.Length >= 12)
                 {
                     string strAnnee;
@@ -100,7 +100,7 @@ namespace CylaNia
             get
             {
                 Regex reg;
-                reg = new Regex(@"\d+");
+                reg = new Regex(@"^\d+$");
                 if (AttPathEtNomDB.Length >= 12)
                 {
                     string strAnnee;

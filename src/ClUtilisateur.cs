@@ -109,7 +109,7 @@ namespace CylaNia
             long lonTotalASCII = 0;
             for (int intJ = 1; intJ <= strTexte.Length; intJ++)
             {
-                long lonResultatIntermediaire = ((long)(strTexte[intJ - 1])) * (long)tblnTableauAscii[intJ] + tblnTableauAscii[intJ];
+                long lonResultatIntermediaire = ((long)(strTexte[intJ - 1])) * (long)tblnTableauAscii[(intJ - 1) % 50 + 1] + tblnTableauAscii[(intJ - 1) % 50 + 1];
                 lonTotalASCII = lonTotalASCII + lonResultatIntermediaire;
             }
 

@@ -32,6 +32,7 @@ namespace CylaNia.Tests
             Assert.Equal("Jean Exemple", ClUtilisateur.AttNom);
             Assert.True(ClUtilisateur.VerifierMotDePasse(ClEcole.AttMatriculeNettoye, "cylania"));
             Assert.False(ClUtilisateur.VerifierMotDePasse(ClEcole.AttMatriculeNettoye, "lambert"));
+            Assert.False(ClUtilisateur.VerifierMotDePasse(ClEcole.AttMatriculeNettoye, "une phrase de passe longue pour notre secretariat"));
             Assert.True(ClUtilisateur.Charger("Marie Lambert"));
             Assert.False(ClUtilisateur.Charger("inconnu"));
 
@@ -104,6 +105,9 @@ namespace CylaNia.Tests
             ClDB.AttPathEtNomDB = Path.Combine(db.AttDossier, "ec082009.mdb");
             Assert.Equal("2008", ClDB.AttAnneeDebutDB);
             Assert.Equal("2009", ClDB.AttAnneeFinDB);
+            ClDB.AttPathEtNomDB = Path.Combine(db.AttDossier, "ec2425b.mdb");
+            Assert.Equal("", ClDB.AttAnneeDebutDB);
+            Assert.Equal("", ClDB.AttAnneeFinDB);
             ClDB.AttPathEtNomDB = db.AttDBCourante;
 
             clFichier precedente = new clFichier("", db.AttDBCourante);
