@@ -152,9 +152,10 @@ namespace CylaNia
                             iPosition++;
                             strTexteSiel_warning = strTexteSiel_warning + " - Description " + iPosition.ToString();
                             ClDebug.AfficherMessageSIEL(request_id, "EnvoyerEtudiantALaCF_LOG WS 242", strTexteSiel_warning, item);
+                            strTexteSiel_warning = strTexteSiel_warning + "  - " + item.description + " / " + item.zone + " / " + item.code;
                             lstMessages_out.Add(item);
-                            msgErreur_out = msgErreur_out + strTexteSiel_warning;
                         }
+                        msgErreur_out = msgErreur_out + strTexteSiel_warning;
                     }
                     else if (!enregistrerEtudiantReponseObject.success)
                     {

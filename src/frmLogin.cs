@@ -179,6 +179,7 @@ return;
 frmAdmin frmAdmin = new frmAdmin(
 MngLibelles.dicoEcoleDispo[cboEcole.Text] + MngLibelles.dicoAnneeDispo[cboAnnee.Text]);
 frmAdmin.ShowDialog();
+frmAdmin.Dispose();
 }
 
 // ------------------------------------------------------------------------------

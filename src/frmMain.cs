@@ -228,6 +228,7 @@ namespace CylaNia
         {
             frmDebug frmAOuvrir = new frmDebug();
             frmAOuvrir.ShowDialog();
+            frmAOuvrir.Dispose();
         }
 
         private void menuToolStripQuitterModeDebug_Click(object sender, EventArgs e)
@@ -251,18 +252,21 @@ namespace CylaNia
         {
             frmAdmin frmAOuvrir = new frmAdmin(ClDB.AttPathEtNomDB);
             frmAOuvrir.ShowDialog();
+            frmAOuvrir.Dispose();
         }
 
         private void menuToolStripInsertionNoRN_Click(object sender, EventArgs e)
         {
             frmEtudiantUpdate frmAOuvrir = new frmEtudiantUpdate(ClDB.AttPathEtNomDB, "RN");
             frmAOuvrir.ShowDialog();
+            frmAOuvrir.Dispose();
         }
 
         private void menuToolStripInsertionNoCF_Click(object sender, EventArgs e)
         {
             frmEtudiantUpdate frmAOuvrir = new frmEtudiantUpdate(ClDB.AttPathEtNomDB, "CF");
             frmAOuvrir.ShowDialog();
+            frmAOuvrir.Dispose();
         }
         #endregion
 

@@ -329,7 +329,7 @@ namespace CylaNia
                     {
                       ClEtudiant item = (ClEtudiant)itemLstEtudiantLu[0];
                       String rnNom = ClToolsString.RemplaceCaracteresSpeciaux(item.AttNom.Trim()).ToUpper();
-                      String rnPrenom = ClToolsString.RemplaceCaracteresSpeciaux(item.AttPrenom.Split(' ')[0]).ToUpper();
+                      String rnPrenom = ClToolsString.RemplaceCaracteresSpeciaux((item.AttPrenom ?? "").Split(' ')[0]).ToUpper();
                       if (!String.IsNullOrEmpty(item.AttNoFWB) & item.AttNoFWB != null)
                       {
                         strNoFWB = item.AttNoFWB;
@@ -1013,6 +1013,7 @@ namespace CylaNia
           dataRow_in.Cells["AttNoRN"].Value = attMemEtudiant.AttNoRN;
           dataRow_in.Cells["AttNoRNNumerique"].Value = attMemEtudiant.AttNoRNNumerique;
           dataRow_in.Cells["AttNoFWB"].Value = attMemEtudiant.AttNoFWB;
+          etudRnBis_out = attMemEtudiant;
         }
 
         if (blnIsSiel_out == true && new[] { "RNeCsG" }.Contains(attEtudiantATraiter.AttMessageTechnique) && !string.IsNullOrEmpty(attMemEtudiant.AttNoRN))
@@ -1021,6 +1022,7 @@ namespace CylaNia
           attEtudiantATraiter.AttNoRN = attMemEtudiant.AttNoRN;
           dataRow_in.Cells["AttNoRN"].Value = attMemEtudiant.AttNoRN;
           dataRow_in.Cells["AttNoRNNumerique"].Value = attMemEtudiant.AttNoRNNumerique;
+          etudRnBis_out = attMemEtudiant;
         }
 
         // L'étudiant est nouveau... il faut le créer... 

@@ -63,7 +63,7 @@ namespace CylaNia
             }
             catch (Exception ex)
             {
-                Console.WriteLine("Une erreur s'est produite : " + ex.Message);
+                ClMessage.AfficherMessageOKExclamation("Une erreur s'est produite : " + ex.Message);
             }
         }
 
