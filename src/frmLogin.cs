@@ -69,7 +69,7 @@ private void btnEntrer_Click(object sender, EventArgs e)
 
 // ************** 1) S'assurer que l'accès est identifié (sinon retourner sur cet écran)
 /**/// Vérifier que l'Ecole et l'année ont été sélectionnées.
-/**/if (!string.IsNullOrEmpty(cboEcole.Text) || !string.IsNullOrEmpty(cboAnnee.Text))
+/**/if (MngLibelles.dicoEcoleDispo.ContainsKey(cboEcole.Text) && MngLibelles.dicoAnneeDispo.ContainsKey(cboAnnee.Text))
 /**/{
 /**//**/ClDB.AttPathEtNomDB = MngLibelles.dicoEcoleDispo[cboEcole.Text] + MngLibelles.dicoAnneeDispo[cboAnnee.Text];
 /**/}
@@ -166,7 +166,7 @@ frmMain.Show();
 private void btnAdmin_Click(object sender, EventArgs e)
 {
 // Vérifier que l'Ecole et l'année ont été sélectionnées.
-if (!string.IsNullOrEmpty(cboEcole.Text) || !string.IsNullOrEmpty(cboAnnee.Text))
+if (MngLibelles.dicoEcoleDispo.ContainsKey(cboEcole.Text) && MngLibelles.dicoAnneeDispo.ContainsKey(cboAnnee.Text))
 {
 ClDB.AttPathEtNomDB = MngLibelles.dicoEcoleDispo[cboEcole.Text] + MngLibelles.dicoAnneeDispo[cboAnnee.Text];
 }
