@@ -109,7 +109,8 @@ namespace CylaNia
             long lonTotalASCII = 0;
             for (int intJ = 1; intJ <= strTexte.Length; intJ++)
             {
-                long lonResultatIntermediaire = ((long)(strTexte[intJ - 1])) * (long)tblnTableauAscii[(intJ - 1) % 50 + 1] + tblnTableauAscii[(intJ - 1) % 50 + 1];
+                int intPosTableau = (intJ - 1) % 50 + 1; // au-delà de 50 caractères, on reprend le tableau au début
+                long lonResultatIntermediaire = ((long)(strTexte[intJ - 1])) * (long)tblnTableauAscii[intPosTableau] + tblnTableauAscii[intPosTableau];
                 lonTotalASCII = lonTotalASCII + lonResultatIntermediaire;
             }
 
